@@ -1,4 +1,3 @@
-using Aki_Manager;
 using ElraRo.Properties;
 using System;
 using System.Windows.Forms;

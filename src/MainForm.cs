@@ -10,6 +10,12 @@ namespace ElraRo
 {
     public partial class MainForm : Form
     {
+        public MainForm()
+        {
+            InitializeComponent();
+            PostInitialize();
+        }
+
         private void EnableAdvLoad_CheckedChanged(object sender, EventArgs e)
         {
             PMCChance.Enabled = EnableAdvLoad.Checked;
@@ -868,6 +874,24 @@ namespace ElraRo
         private void MainControl_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
+
+        private void PostInitialize() { }
+        private void ToList() { }
+        private void Save_Button_Click(object sender, EventArgs e) { }
+        private void Load_Button_Click(object sender, EventArgs e) { }
+        private void Apply_Button_Click(object sender, EventArgs e) { }
+        private void ColorSwitch(object sender, EventArgs e) { }
+        private void toolStripMenuItem1_Click(object sender, EventArgs e) { }
+        private void toolStripMenuItem2_Click(object sender, EventArgs e) { }
+        private void toolStripMenuItem3_Click(object sender, EventArgs e) { }
+        private void itemsIDFinderToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void AboutTheProgramToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void ThanksToToolStripMenuItem1_Click(object sender, EventArgs e) { }
+        private void LicenseInfoToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void ChangelogAndPlansToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void PMCRatio_ValueChanged(object sender, EventArgs e) { }
+        private void IDChanger_CheckedChanged(object sender, EventArgs e) { }
+        private void EnableBarterStack_CheckedChanged(object sender, EventArgs e) { }
 
         protected override void Dispose(bool disposing)
         {
