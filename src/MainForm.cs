@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -875,23 +876,103 @@ namespace ElraRo
         {
         }
 
-        private void PostInitialize() { }
+        /// <summary>
+        /// Runs after every InitializeComponent: the dark menu renderer, the one-step mouse wheel,
+        /// a tooltip for each control named like a TipsBoxes entry, and the preset list.
+        /// </summary>
+        private void PostInitialize()
+        {
+            TopMenu.Renderer = new renderer();
+            FixNumericUpDownMouseWheel(this);
+            ToolTip tips = new ToolTip(components);
+            foreach (PropertyInfo tip in typeof(TipsBoxes).GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                Control[] found = Controls.Find(tip.Name, true);
+                if (tip.PropertyType == typeof(string) && found.Length > 0)
+                {
+                    tips.SetToolTip(found[0], (string)tip.GetValue(null, null));
+                }
+            }
+            toolStripMenuItem1.ToolTipText = TipsBoxes.EMULink;
+            toolStripMenuItem2.ToolTipText = TipsBoxes.SPTLink;
+            toolStripMenuItem3.ToolTipText = TipsBoxes.SPTWebsite;
+            itemsIDFinderToolStripMenuItem.ToolTipText = TipsBoxes.ItemsLink;
+            ToList();
+        }
+
+        private void PMCRatio_ValueChanged(object sender, EventArgs e)
+        {
+            PMCRatioTwo.Text = (100 - PMCRatio.Value).ToString();
+        }
+
+        private void IDChanger_CheckedChanged(object sender, EventArgs e)
+        {
+            IDBox.ReadOnly = !IDChanger.Checked;
+        }
+
+        private void EnableBarterStack_CheckedChanged(object sender, EventArgs e)
+        {
+            StackValues.Enabled = EnableBarterStack.Checked;
+        }
+
+        private void ColorSwitch(object sender, EventArgs e)
+        {
+            ToolStripItem item = (ToolStripItem)sender;
+            item.ForeColor = item.ForeColor == Color.White ? Color.LightGray : Color.White;
+        }
+
+        private void AboutTheProgramToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new PopupBox().ShowInfo(TipsBoxes.About);
+        }
+
+        private void ThanksToToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new PopupBox().ShowInfo(TipsBoxes.ThanksTo);
+        }
+
+        private void LicenseInfoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new PopupBox().ShowInfo(TipsBoxes.License);
+        }
+
+        private void ChangelogAndPlansToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new PopupBox().Show(TipsBoxes.Changelog);
+        }
+
+        /// <summary>
+        /// Opens a web page the way the other links do, through explorer with the quoted URL.
+        /// </summary>
+        private static void OpenPage(string url)
+        {
+            Process.Start(@"C:/Windows/explorer.exe", quote + url + quote);
+        }
+
+        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            OpenPage("https://chat.example/server-mods");
+        }
+
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            OpenPage("https://project.example/hub");
+        }
+
+        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            OpenPage("https://project.example/");
+        }
+
+        private void itemsIDFinderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenPage("https://items.example/finder");
+        }
+
         private void ToList() { }
         private void Save_Button_Click(object sender, EventArgs e) { }
         private void Load_Button_Click(object sender, EventArgs e) { }
         private void Apply_Button_Click(object sender, EventArgs e) { }
-        private void ColorSwitch(object sender, EventArgs e) { }
-        private void toolStripMenuItem1_Click(object sender, EventArgs e) { }
-        private void toolStripMenuItem2_Click(object sender, EventArgs e) { }
-        private void toolStripMenuItem3_Click(object sender, EventArgs e) { }
-        private void itemsIDFinderToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void AboutTheProgramToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void ThanksToToolStripMenuItem1_Click(object sender, EventArgs e) { }
-        private void LicenseInfoToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void ChangelogAndPlansToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void PMCRatio_ValueChanged(object sender, EventArgs e) { }
-        private void IDChanger_CheckedChanged(object sender, EventArgs e) { }
-        private void EnableBarterStack_CheckedChanged(object sender, EventArgs e) { }
 
         protected override void Dispose(bool disposing)
         {
