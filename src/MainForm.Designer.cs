@@ -2235,6 +2235,10 @@ namespace ElraRo
             // 
             // backgroundWorker1
             // 
+            // 
+            // MainControl
+            // 
+            this.MainControl.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.MainControl_DrawItem);
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();

@@ -877,6 +877,19 @@ namespace ElraRo
         }
 
         /// <summary>
+        /// MainControl is owner-drawn, so the title of each tab is drawn here, light on dark.
+        /// </summary>
+        private void MainControl_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TabPage page = MainControl.TabPages[e.Index];
+            using (Brush back = new SolidBrush(page.BackColor))
+            {
+                e.Graphics.FillRectangle(back, e.Bounds);
+            }
+            TextRenderer.DrawText(e.Graphics, page.Text, e.Font, e.Bounds, Color.White);
+        }
+
+        /// <summary>
         /// Runs after every InitializeComponent: the dark menu renderer, the one-step mouse wheel,
         /// a tooltip for each control named like a TipsBoxes entry, and the preset list.
         /// </summary>

@@ -32,6 +32,18 @@ namespace ElraRo.Tests
         {
             return (T)form.Controls.Find(name, true).Single();
         }
+
+        protected static ToolStripMenuItem Menu(Form form, string name)
+        {
+            return form.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                .SelectMany(top => new[] { top }.Concat(top.DropDownItems.OfType<ToolStripMenuItem>()))
+                .Single(item => item.Name == name);
+        }
+
+        protected static void Tick(Form form, string name, bool on)
+        {
+            Get<CheckBox>(form, name).Checked = on;
+        }
     }
 
     public class FormTests : FormTest
@@ -47,6 +59,87 @@ namespace ElraRo.Tests
                 Assert.Same(Get<GroupBox>(form, "Locations"), Get<Control>(form, "CustomsLimit").Parent);
                 Assert.Same(Get<GroupBox>(form, "BotSpawn"), Get<Control>(form, "StreetsSPZ").Parent);
                 Assert.Same(Get<GroupBox>(form, "BotSpawn"), Get<Control>(form, "SPZ_Label").Parent);
+            }
+        }
+
+        [Fact]
+        public void EveryControlLiesInsideItsParentAndNoSiblingsOverlap()
+        {
+            using (var form = new MainForm())
+            {
+                var bad = new System.Collections.Generic.List<string>();
+                Check(form, form.ClientRectangle, bad);
+                Assert.Empty(bad);
+            }
+        }
+
+        private static void Check(Control parent, System.Drawing.Rectangle room, System.Collections.Generic.List<string> bad)
+        {
+            var kids = parent.Controls.Cast<Control>().Where(c => !(c is MenuStrip) && !(parent is TabControl)).ToList();
+            foreach (var c in kids)
+            {
+                if (!room.Contains(c.Bounds)) bad.Add(c.Name + " outside " + parent.Name);
+                foreach (var d in kids.Where(d => d != c && c.Bounds.IntersectsWith(d.Bounds)))
+                    bad.Add(c.Name + " overlaps " + d.Name);
+            }
+            foreach (Control c in parent.Controls)
+            {
+                var inner = c is GroupBox ? new System.Drawing.Rectangle(System.Drawing.Point.Empty, c.Size) : c.DisplayRectangle;
+                if (c is TabPage) inner = new System.Drawing.Rectangle(0, 0, int.MaxValue / 2, int.MaxValue / 2);
+                if (!(c is NumericUpDown)) Check(c, inner, bad);
+            }
+        }
+
+        [Fact]
+        public void SectionBoxesEnableAndDisableTheirFields()
+        {
+            using (var form = new MainForm())
+            {
+                var sections = new[] { "EnableItems:WeightChanger", "EnableLoot:Locations", "EnableBots:BotSpawn", "EnableDeprecated:SkillMax", "EnableHideout:FuelConsumptionRate", "EnableQuests:DailyQuests" };
+                foreach (var pair in sections.Select(s => s.Split(':')))
+                {
+                    var field = form.Controls.Find(pair[1], true).Single();
+                    Assert.False(field.Enabled, pair[1]);
+                    Tick(form, pair[0], true);
+                    Assert.True(field.Enabled, pair[1]);
+                    Tick(form, pair[0], false);
+                    Assert.False(field.Enabled, pair[1]);
+                }
+            }
+        }
+
+        [Fact]
+        public void PairedOptionsExcludeEachOther()
+        {
+            using (var form = new MainForm())
+            {
+                var pairs = new[] { "Halloween:Christmas", "SaveGearAfterDeath:SafeExit", "FriendlyScavs:HostileScavs", "FriendlyBosses:HostileBosses", "CustomPocket:DefaultPocket" };
+                foreach (var pair in pairs.Select(s => s.Split(':')))
+                {
+                    Tick(form, pair[0], true);
+                    Tick(form, pair[1], true);
+                    Assert.False(Get<CheckBox>(form, pair[0]).Checked, pair[0]);
+                    Assert.True(Get<CheckBox>(form, pair[1]).Checked, pair[1]);
+                }
+                Tick(form, "RaidersEverywhere", true);
+                Assert.False(Get<CheckBox>(form, "CultistsEverywhere").Enabled);
+                Tick(form, "RaidersEverywhere", false);
+                Tick(form, "CultistsEverywhere", true);
+                Assert.False(Get<CheckBox>(form, "RaidersEverywhere").Enabled);
+            }
+        }
+
+        [Fact]
+        public void RemovingNumericalLimitsLiftsRangesAndLocksSaveAndLoad()
+        {
+            using (var form = new MainForm())
+            {
+                Menu(form, "RemoveLimits").PerformClick();
+                Assert.Equal(10000000, Get<NumericUpDown>(form, "WeightChanger").Maximum);
+                Assert.False(Get<Button>(form, "Save_Button").Enabled);
+                Assert.False(Get<Button>(form, "Load_Button").Enabled);
+                Menu(form, "RemoveLimits").PerformClick();
+                Assert.True(Get<Button>(form, "Save_Button").Enabled);
             }
         }
     }
