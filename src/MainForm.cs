@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
 
 namespace ElraRo
 {
@@ -982,9 +986,161 @@ namespace ElraRo
             OpenPage("https://items.example/finder");
         }
 
-        private void ToList() { }
-        private void Save_Button_Click(object sender, EventArgs e) { }
-        private void Load_Button_Click(object sender, EventArgs e) { }
+        /// <summary>
+        /// Every control below the parent, depth-first. The inner parts of a NumericUpDown are not
+        /// settings, so it is not entered.
+        /// </summary>
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control item in parent.Controls)
+            {
+                yield return item;
+                if (!(item is UpDownBase))
+                {
+                    foreach (Control child in AllControls(item))
+                    {
+                        yield return child;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Popups answer the buttons only; a language switch saves and loads without them.
+        /// </summary>
+        private static void Tell(object sender, string text)
+        {
+            if (sender is Button)
+            {
+                new PopupBox().Show(text);
+            }
+        }
+
+        private string PresetPath()
+        {
+            return Directory.GetCurrentDirectory() + @"\Presets\" + Presets.Text + ".xml";
+        }
+
+        /// <summary>
+        /// Writes each value-bearing control by its Name: numbers in the invariant culture, boxes
+        /// as true/false, texts as they are and the two combo boxes by selected index.
+        /// </summary>
+        private void Save_Button_Click(object sender, EventArgs e)
+        {
+            if (Presets.Text.Trim() == "" || Presets.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || Presets.Text.Contains(@"\"))
+            {
+                Tell(sender, TipsBoxes.PresetNameFail);
+                return;
+            }
+            XElement preset = new XElement("Preset");
+            foreach (Control item in AllControls(this))
+            {
+                if (item is NumericUpDown)
+                {
+                    preset.Add(new XElement(item.Name, ((NumericUpDown)item).Value.ToString(CultureInfo.InvariantCulture)));
+                }
+                else if (item is CheckBox)
+                {
+                    preset.Add(new XElement(item.Name, ((CheckBox)item).Checked ? "true" : "false"));
+                }
+                else if (item is TextBoxBase)
+                {
+                    preset.Add(new XElement(item.Name, item.Text));
+                }
+                else if (item is ComboBox && item != Presets)
+                {
+                    preset.Add(new XElement(item.Name, ((ComboBox)item).SelectedIndex));
+                }
+            }
+            Directory.CreateDirectory(Directory.GetCurrentDirectory() + @"\Presets");
+            preset.Save(PresetPath());
+            ToList();
+            Tell(sender, TipsBoxes.PresetSaved);
+        }
+
+        /// <summary>
+        /// Sets each control that the preset names; names the form lacks are skipped. Every number
+        /// is checked against its field's range first, so a refused preset changes nothing.
+        /// </summary>
+        private void Load_Button_Click(object sender, EventArgs e)
+        {
+            if (Presets.Text == "")
+            {
+                Tell(sender, TipsBoxes.NothingToLoad);
+                return;
+            }
+            if (!File.Exists(PresetPath()))
+            {
+                Tell(sender, TipsBoxes.ErrorNoFile);
+                return;
+            }
+            XElement preset;
+            try
+            {
+                preset = XElement.Load(PresetPath());
+            }
+            catch (XmlException)
+            {
+                Tell(sender, TipsBoxes.ErrorBrokenXML);
+                return;
+            }
+            Dictionary<string, Control> controls = AllControls(this).Where(c => c.Name != "").GroupBy(c => c.Name).ToDictionary(g => g.Key, g => g.First());
+            List<KeyValuePair<Control, string>> values = new List<KeyValuePair<Control, string>>();
+            foreach (XElement value in preset.Elements())
+            {
+                Control item;
+                if (controls.TryGetValue(value.Name.LocalName, out item))
+                {
+                    decimal number;
+                    NumericUpDown field = item as NumericUpDown;
+                    if (field != null && (!decimal.TryParse(value.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out number) || number < field.Minimum || number > field.Maximum))
+                    {
+                        Tell(sender, TipsBoxes.ErrorWrongValue);
+                        return;
+                    }
+                    values.Add(new KeyValuePair<Control, string>(item, value.Value));
+                }
+            }
+            foreach (KeyValuePair<Control, string> value in values)
+            {
+                if (value.Key is NumericUpDown)
+                {
+                    ((NumericUpDown)value.Key).Value = decimal.Parse(value.Value, NumberStyles.Number, CultureInfo.InvariantCulture);
+                }
+                else if (value.Key is CheckBox)
+                {
+                    ((CheckBox)value.Key).Checked = value.Value == "true";
+                }
+                else if (value.Key is TextBoxBase)
+                {
+                    value.Key.Text = value.Value;
+                }
+                else if (value.Key is ComboBox && value.Key != Presets)
+                {
+                    ((ComboBox)value.Key).SelectedIndex = int.Parse(value.Value);
+                }
+            }
+            Tell(sender, TipsBoxes.PresetLoaded);
+        }
+
+        /// <summary>
+        /// Fills the Presets box with the names of the files in Presets, keeping the name typed.
+        /// </summary>
+        private void ToList()
+        {
+            string name = Presets.Text;
+            Presets.Items.Clear();
+            string dir = Directory.GetCurrentDirectory() + @"\Presets";
+            if (Directory.Exists(dir))
+            {
+                foreach (string file in Directory.GetFiles(dir, "*.xml").OrderBy(f => f))
+                {
+                    Presets.Items.Add(Path.GetFileNameWithoutExtension(file));
+                }
+            }
+            Presets.Text = name;
+        }
+
         private void Apply_Button_Click(object sender, EventArgs e) { }
 
         protected override void Dispose(bool disposing)

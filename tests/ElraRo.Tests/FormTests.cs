@@ -15,6 +15,7 @@ namespace ElraRo.Tests
     {
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), "elraro-" + Guid.NewGuid().ToString("N"));
         private readonly string old = Directory.GetCurrentDirectory();
+        private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
 
         protected FormTest()
         {
@@ -24,6 +25,7 @@ namespace ElraRo.Tests
 
         public void Dispose()
         {
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
             Directory.SetCurrentDirectory(old);
             Directory.Delete(Dir, true);
         }
@@ -38,6 +40,28 @@ namespace ElraRo.Tests
             return form.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
                 .SelectMany(top => new[] { top }.Concat(top.DropDownItems.OfType<ToolStripMenuItem>()))
                 .Single(item => item.Name == name);
+        }
+
+        /// <summary>
+        /// Runs the action and returns the text of each PopupBox it shows, closing each one.
+        /// </summary>
+        protected static System.Collections.Generic.List<string> Popups(Action action)
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.OfType<PopupBox>().ToList())
+                    {
+                        seen.Add(box.Controls.Find("PopupTextBox", false).Single().Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
         }
 
         protected static void Tick(Form form, string name, bool on)
