@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -1016,6 +1017,16 @@ namespace ElraRo
             }
         }
 
+        /// <summary>
+        /// Value-bearing controls: numbers, boxes, the two combo boxes and the texts the user
+        /// types. The welcome text, the example and the PMC ratio mirror are not settings.
+        /// </summary>
+        private bool IsSetting(Control item)
+        {
+            return item is NumericUpDown || item is CheckBox || (item is ComboBox && item != Presets)
+                || (item is TextBoxBase && item != WelcomeMessage && item != Examples && item != PMCRatioTwo);
+        }
+
         private string PresetPath()
         {
             return Directory.GetCurrentDirectory() + @"\Presets\" + Presets.Text + ".xml";
@@ -1033,7 +1044,7 @@ namespace ElraRo
                 return;
             }
             XElement preset = new XElement("Preset");
-            foreach (Control item in AllControls(this))
+            foreach (Control item in AllControls(this).Where(IsSetting))
             {
                 if (item is NumericUpDown)
                 {
@@ -1047,7 +1058,7 @@ namespace ElraRo
                 {
                     preset.Add(new XElement(item.Name, item.Text));
                 }
-                else if (item is ComboBox && item != Presets)
+                else
                 {
                     preset.Add(new XElement(item.Name, ((ComboBox)item).SelectedIndex));
                 }
@@ -1084,7 +1095,7 @@ namespace ElraRo
                 Tell(sender, TipsBoxes.ErrorBrokenXML);
                 return;
             }
-            Dictionary<string, Control> controls = AllControls(this).Where(c => c.Name != "").GroupBy(c => c.Name).ToDictionary(g => g.Key, g => g.First());
+            Dictionary<string, Control> controls = AllControls(this).Where(IsSetting).ToDictionary(c => c.Name);
             List<KeyValuePair<Control, string>> values = new List<KeyValuePair<Control, string>>();
             foreach (XElement value in preset.Elements())
             {
@@ -1115,7 +1126,7 @@ namespace ElraRo
                 {
                     value.Key.Text = value.Value;
                 }
-                else if (value.Key is ComboBox && value.Key != Presets)
+                else
                 {
                     ((ComboBox)value.Key).SelectedIndex = int.Parse(value.Value);
                 }
@@ -1141,7 +1152,96 @@ namespace ElraRo
             Presets.Text = name;
         }
 
-        private void Apply_Button_Click(object sender, EventArgs e) { }
+        /// <summary>
+        /// The list fields whose entries are strings, written in quotes; the other list fields on
+        /// the quest pages hold bare numbers.
+        /// </summary>
+        private static readonly string[] QuotedLists = { "DailyTypes", "WeeklyTypes", "ScavDailyTypes", "IDBox", "UsecNameList", "BearNameList", "FenceBlacklist", "FleaBlacklist" };
+
+        /// <summary>
+        /// Writes config\config.json in the mod's folder: one object per settings page, holding
+        /// that page's values by control Name. Nothing is written while a check fails.
+        /// </summary>
+        private void Apply_Button_Click(object sender, EventArgs e)
+        {
+            string dir = Directory.GetCurrentDirectory() + @"\config";
+            if (!Directory.Exists(dir))
+            {
+                Tell(sender, TipsBoxes.WrongFolder);
+                return;
+            }
+            foreach (NumericUpDown min in AllControls(this).OfType<NumericUpDown>().Where(n => n.Name.EndsWith("Min")))
+            {
+                Control[] max = Controls.Find(min.Name.Substring(0, min.Name.Length - 3) + "Max", true);
+                if (max.Length > 0 && min.Value > ((NumericUpDown)max[0]).Value)
+                {
+                    Tell(sender, TipsBoxes.MinMaxTypo);
+                    return;
+                }
+            }
+            List<string> pages = new List<string>();
+            foreach (TabPage page in MainControl.TabPages)
+            {
+                if (page == MainPage || page == PresetNotes)
+                {
+                    continue;
+                }
+                List<string> members = new List<string>();
+                foreach (Control item in AllControls(page).Where(IsSetting))
+                {
+                    string value;
+                    if (item is NumericUpDown)
+                    {
+                        value = ((NumericUpDown)item).Value.ToString(CultureInfo.InvariantCulture);
+                    }
+                    else if (item is CheckBox)
+                    {
+                        value = ((CheckBox)item).Checked ? "true" : "false";
+                    }
+                    else if (item is ComboBox)
+                    {
+                        value = ((ComboBox)item).SelectedIndex.ToString();
+                    }
+                    else
+                    {
+                        string text = item.Text.Trim();
+                        if (text.EndsWith(","))
+                        {
+                            Tell(sender, TipsBoxes.PropertyComma);
+                            return;
+                        }
+                        string[] entries = text == "" ? new string[0] : text.Split(',').Select(entry => entry.Trim()).ToArray();
+                        bool quoted = QuotedLists.Contains(item.Name);
+                        foreach (string entry in entries)
+                        {
+                            if (quoted && (entry.Length < 2 || !entry.StartsWith(quote) || !entry.EndsWith(quote)))
+                            {
+                                Tell(sender, TipsBoxes.WrongManualField);
+                                return;
+                            }
+                            if (!quoted && !Regex.IsMatch(entry, @"^-?\d+(\.\d+)?$"))
+                            {
+                                Tell(sender, TipsBoxes.WrongManualFieldQuoteless);
+                                return;
+                            }
+                        }
+                        value = "[" + string.Join(", ", entries) + "]";
+                    }
+                    members.Add(tabber + quote + item.Name + quote + ": " + value);
+                }
+                pages.Add(tab + quote + page.Name + quote + ": {" + Environment.NewLine + string.Join("," + Environment.NewLine, members) + Environment.NewLine + tab + "}");
+            }
+            try
+            {
+                File.WriteAllText(dir + @"\config.json", "{" + Environment.NewLine + string.Join("," + Environment.NewLine, pages) + Environment.NewLine + "}" + Environment.NewLine);
+            }
+            catch (UnauthorizedAccessException)
+            {
+                Tell(sender, TipsBoxes.ErrorNoAdminPerms);
+                return;
+            }
+            Tell(sender, TipsBoxes.Applied);
+        }
 
         protected override void Dispose(bool disposing)
         {
