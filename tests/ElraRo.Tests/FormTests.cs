@@ -166,5 +166,46 @@ namespace ElraRo.Tests
                 Assert.True(Get<Button>(form, "Save_Button").Enabled);
             }
         }
+
+        [Fact]
+        public void SettingsNamedInTipsBoxesShowTheirTooltip()
+        {
+            using (var form = new MainForm())
+            {
+                var components = (System.ComponentModel.IContainer)typeof(MainForm)
+                    .GetField("components", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                var tips = components.Components.OfType<ToolTip>().Single();
+                Assert.Equal(TipsBoxes.SkillMax, tips.GetToolTip(Get<CheckBox>(form, "SkillMax")));
+                Assert.Equal(TipsBoxes.ItemsLink, Menu(form, "itemsIDFinderToolStripMenuItem").ToolTipText);
+            }
+        }
+
+        [Fact]
+        public void FieldHandlersMirrorAndUnlockTheirFields()
+        {
+            using (var form = new MainForm())
+            {
+                Get<NumericUpDown>(form, "PMCRatio").Value = 30;
+                Assert.Equal("70", Get<TextBox>(form, "PMCRatioTwo").Text);
+
+                Assert.True(Get<RichTextBox>(form, "IDBox").ReadOnly);
+                Tick(form, "IDChanger", true);
+                Assert.False(Get<RichTextBox>(form, "IDBox").ReadOnly);
+
+                Assert.False(Get<GroupBox>(form, "StackValues").Enabled);
+                Tick(form, "EnableBarterStack", true);
+                Assert.True(Get<GroupBox>(form, "StackValues").Enabled);
+            }
+        }
+
+        [Fact]
+        public void AboutOpensAPopupWithTheAboutText()
+        {
+            using (var form = new MainForm())
+            {
+                Assert.Equal(new[] { TipsBoxes.About }, Popups(() => Menu(form, "aboutToolStripMenuItem").PerformClick()));
+                Assert.Equal(new[] { TipsBoxes.Changelog }, Popups(() => Menu(form, "ChangelogAndPlansToolStripMenuItem").PerformClick()));
+            }
+        }
     }
 }
