@@ -729,7 +729,7 @@ namespace ElraRo
 
         private void openPresetFolderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("explorer.exe", Directory.GetCurrentDirectory() + @"\Presets");
+            Process.Start("explorer.exe", Path.Combine(Directory.GetCurrentDirectory(), "Presets"));
         }
 
         private void kofiDonationLinkToolStripMenuItem_Click(object sender, EventArgs e)

@@ -23,7 +23,7 @@ namespace ElraRo.Tests
             Directory.SetCurrentDirectory(Dir);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
             Directory.SetCurrentDirectory(old);
