@@ -113,5 +113,22 @@ namespace ElraRo.Tests
                 Assert.False(Get<CheckBox>(form, "EnableItems").Checked);
             }
         }
+
+        [Fact]
+        public void RussianAndBackKeepsTheValues()
+        {
+            using (var form = new MainForm())
+            {
+                SetValues(form);
+                Menu(form, "russianToolStripMenuItem").PerformClick();
+                Assert.Equal("Сохранить", Get<Button>(form, "Save_Button").Text);
+                Assert.Equal("Лут", Get<TabPage>(form, "Loot").Text);
+                Assert.Equal("Пресет сохранён.", TipsBoxes.PresetSaved);
+                AssertValues(form);
+                Menu(form, "englishToolStripMenuItem").PerformClick();
+                Assert.Equal("Save", Get<Button>(form, "Save_Button").Text);
+                AssertValues(form);
+            }
+        }
     }
 }
