@@ -902,7 +902,8 @@ namespace ElraRo
         {
             TopMenu.Renderer = new renderer();
             FixNumericUpDownMouseWheel(this);
-            ToolTip tips = new ToolTip(components);
+            // ShowAlways: tips show even while the window is not the active one.
+            ToolTip tips = new ToolTip(components) { ShowAlways = true };
             foreach (PropertyInfo tip in typeof(TipsBoxes).GetProperties(BindingFlags.Static | BindingFlags.NonPublic))
             {
                 Control[] found = Controls.Find(tip.Name, true);
