@@ -1028,14 +1028,39 @@ namespace ElraRo
                 || (item is TextBoxBase && item != WelcomeMessage && item != Examples && item != PMCRatioTwo);
         }
 
+        /// <summary>
+        /// A setting's value as Save and Apply write it: numbers in the invariant culture, boxes as
+        /// true/false, the combo boxes by selected index and texts as they are.
+        /// </summary>
+        private static string ValueOf(Control item)
+        {
+            if (item is NumericUpDown)
+            {
+                return ((NumericUpDown)item).Value.ToString(CultureInfo.InvariantCulture);
+            }
+            if (item is CheckBox)
+            {
+                return ((CheckBox)item).Checked ? "true" : "false";
+            }
+            if (item is ComboBox)
+            {
+                return ((ComboBox)item).SelectedIndex.ToString();
+            }
+            return item.Text;
+        }
+
+        private static string PresetFolder()
+        {
+            return Directory.GetCurrentDirectory() + @"\Presets";
+        }
+
         private string PresetPath()
         {
-            return Directory.GetCurrentDirectory() + @"\Presets\" + Presets.Text + ".xml";
+            return PresetFolder() + @"\" + Presets.Text + ".xml";
         }
 
         /// <summary>
-        /// Writes each value-bearing control by its Name: numbers in the invariant culture, boxes
-        /// as true/false, texts as they are and the two combo boxes by selected index.
+        /// Writes each value-bearing control by its Name, in the form ValueOf gives.
         /// </summary>
         private void Save_Button_Click(object sender, EventArgs e)
         {
@@ -1047,24 +1072,9 @@ namespace ElraRo
             XElement preset = new XElement("Preset");
             foreach (Control item in AllControls(this).Where(IsSetting))
             {
-                if (item is NumericUpDown)
-                {
-                    preset.Add(new XElement(item.Name, ((NumericUpDown)item).Value.ToString(CultureInfo.InvariantCulture)));
-                }
-                else if (item is CheckBox)
-                {
-                    preset.Add(new XElement(item.Name, ((CheckBox)item).Checked ? "true" : "false"));
-                }
-                else if (item is TextBoxBase)
-                {
-                    preset.Add(new XElement(item.Name, item.Text));
-                }
-                else
-                {
-                    preset.Add(new XElement(item.Name, ((ComboBox)item).SelectedIndex));
-                }
+                preset.Add(new XElement(item.Name, ValueOf(item)));
             }
-            Directory.CreateDirectory(Directory.GetCurrentDirectory() + @"\Presets");
+            Directory.CreateDirectory(PresetFolder());
             preset.Save(PresetPath());
             ToList();
             Tell(sender, TipsBoxes.PresetSaved);
@@ -1142,7 +1152,7 @@ namespace ElraRo
         {
             string name = Presets.Text;
             Presets.Items.Clear();
-            string dir = Directory.GetCurrentDirectory() + @"\Presets";
+            string dir = PresetFolder();
             if (Directory.Exists(dir))
             {
                 foreach (string file in Directory.GetFiles(dir, "*.xml").OrderBy(f => f))
@@ -1190,20 +1200,8 @@ namespace ElraRo
                 List<string> members = new List<string>();
                 foreach (Control item in AllControls(page).Where(IsSetting))
                 {
-                    string value;
-                    if (item is NumericUpDown)
-                    {
-                        value = ((NumericUpDown)item).Value.ToString(CultureInfo.InvariantCulture);
-                    }
-                    else if (item is CheckBox)
-                    {
-                        value = ((CheckBox)item).Checked ? "true" : "false";
-                    }
-                    else if (item is ComboBox)
-                    {
-                        value = ((ComboBox)item).SelectedIndex.ToString();
-                    }
-                    else
+                    string value = ValueOf(item);
+                    if (item is TextBoxBase)
                     {
                         string text = item.Text.Trim();
                         if (text.EndsWith(","))
