@@ -1181,9 +1181,9 @@ namespace ElraRo
                 Tell(sender, TipsBoxes.WrongFolder);
                 return;
             }
-            foreach (NumericUpDown min in AllControls(this).OfType<NumericUpDown>().Where(n => n.Name.EndsWith("Min")))
+            foreach (NumericUpDown min in AllControls(this).OfType<NumericUpDown>().Where(n => Regex.IsMatch(n.Name, "Min|min")))
             {
-                Control[] max = Controls.Find(min.Name.Substring(0, min.Name.Length - 3) + "Max", true);
+                Control[] max = Controls.Find(min.Name.Replace("Min", "Max").Replace("min", "max"), true);
                 if (max.Length > 0 && min.Value > ((NumericUpDown)max[0]).Value)
                 {
                     Tell(sender, TipsBoxes.MinMaxTypo);

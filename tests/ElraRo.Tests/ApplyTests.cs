@@ -54,11 +54,14 @@ namespace ElraRo.Tests
                 Assert.Equal(new[] { TipsBoxes.WrongFolder }, Apply(form));
                 Directory.CreateDirectory(Path.Combine(Dir, "config"));
 
-                foreach (var max in new[] { "FleaFood_Max", "ArmorPMCMax" })
+                var typos = new Dictionary<string, decimal> { { "FleaFood_Max", 1 }, { "ArmorPMCMax", 1 }, { "NonStack_min", 50 }, { "DailyMinItems", 6 } };
+                foreach (var typo in typos)
                 {
-                    Get<NumericUpDown>(form, max).Value = 1;
+                    var field = Get<NumericUpDown>(form, typo.Key);
+                    decimal old = field.Value;
+                    field.Value = typo.Value;
                     Assert.Equal(new[] { TipsBoxes.MinMaxTypo }, Apply(form));
-                    Get<NumericUpDown>(form, max).Value = 100;
+                    field.Value = old;
                 }
 
                 var cases = new[]
