@@ -886,7 +886,7 @@ namespace ElraRo
         /// </summary>
         private void MainControl_DrawItem(object sender, DrawItemEventArgs e)
         {
-            TabPage page = MainControl.TabPages[e.Index];
+            TabPage page = ((TabControl)sender).TabPages[e.Index];
             using (Brush back = new SolidBrush(page.BackColor))
             {
                 e.Graphics.FillRectangle(back, e.Bounds);
