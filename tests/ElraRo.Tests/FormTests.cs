@@ -93,7 +93,25 @@ namespace ElraRo.Tests
             {
                 var bad = new System.Collections.Generic.List<string>();
                 Check(form, form.ClientRectangle, bad);
+                form.Show();
+                CheckTabs(form, bad);
+                Menu(form, "russianToolStripMenuItem").PerformClick();
+                CheckTabs(form, bad);
                 Assert.Empty(bad);
+            }
+        }
+
+        /// <summary>
+        /// Each tab title lies wholly inside MainControl, and its text fits the tab.
+        /// </summary>
+        private static void CheckTabs(Form form, System.Collections.Generic.List<string> bad)
+        {
+            var tabs = Get<TabControl>(form, "MainControl");
+            for (int i = 0; i < tabs.TabCount; i++)
+            {
+                var rect = tabs.GetTabRect(i);
+                if (rect.Left < 0 || rect.Right > tabs.Width || TextRenderer.MeasureText(tabs.TabPages[i].Text, tabs.Font).Width > rect.Width)
+                    bad.Add(tabs.TabPages[i].Text + " tab cut off");
             }
         }
 
