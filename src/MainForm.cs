@@ -350,10 +350,17 @@ namespace ElraRo
             // Saving has to happen before Controls.Clear(), because after that the old controls
             // holding the values are gone.
             Save_Button_Click(sender, e);
-            // Drops every control so InitializeComponent can create fresh ones with the new
-            // culture's resource strings. Any state set at runtime, such as lifted numeric limits,
-            // is lost here.
+            // Drops and disposes every control and the old components container, so
+            // InitializeComponent can create fresh ones with the new culture's resource strings.
+            // Any state set at runtime, such as lifted numeric limits, is lost here.
+            Control[] old = new Control[Controls.Count];
+            Controls.CopyTo(old, 0);
             Controls.Clear();
+            foreach (Control control in old)
+            {
+                control.Dispose();
+            }
+            components.Dispose();
             InitializeComponent();
             PostInitialize();
             // The new Presets control starts empty, so the temporary name has to be set again
@@ -376,8 +383,8 @@ namespace ElraRo
                 string[] cfg = File.ReadAllText(Directory.GetCurrentDirectory() + @"\GFVEcfg").Split(',');
                 if (cfg[0] == "true")
                 {
-                    loadLastUsedPresetOnLaunchToolStripMenuItem.Checked = true;
                     Presets.Text = cfg[1];
+                    loadLastUsedPresetOnLaunchToolStripMenuItem.Checked = true;
                     // Goes through the Load button so the same path runs as when the user clicks
                     // Load.
                     Load_Button.PerformClick();
@@ -595,8 +602,9 @@ namespace ElraRo
                 Thread.Sleep(5000);
                 Process.Start(new ProcessStartInfo(Path.Combine(dir, "Aki.Launcher.exe")) { WorkingDirectory = dir, UseShellExecute = true });
             }
-            catch
+            catch (Exception ex)
             {
+                new PopupBox().Show(ex.Message);
             }
         }
 
