@@ -15,14 +15,14 @@ namespace ElraRo
         /// </summary>
         private void InitializeComponentPart7()
         {
-            ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MainForm));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
             this.FleaArmor_Min.ForeColor = Color.LightGray;
             this.FleaArmor_Min.Increment = new decimal(new int[] {
             5,
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaArmor_Min, "FleaArmor_Min");
+            resources.ApplyResources(this.FleaArmor_Min, "FleaArmor_Min");
             this.FleaArmor_Min.Name = "FleaArmor_Min";
             this.FleaArmor_Min.Value = new decimal(new int[] {
             5,
@@ -36,7 +36,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaFood_Max, "FleaFood_Max");
+            resources.ApplyResources(this.FleaFood_Max, "FleaFood_Max");
             this.FleaFood_Max.Name = "FleaFood_Max";
             this.FleaFood_Max.Value = new decimal(new int[] {
             100,
@@ -50,7 +50,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaArmor_Max, "FleaArmor_Max");
+            resources.ApplyResources(this.FleaArmor_Max, "FleaArmor_Max");
             this.FleaArmor_Max.Name = "FleaArmor_Max";
             this.FleaArmor_Max.Value = new decimal(new int[] {
             100,
@@ -64,7 +64,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaMedical_Min, "FleaMedical_Min");
+            resources.ApplyResources(this.FleaMedical_Min, "FleaMedical_Min");
             this.FleaMedical_Min.Name = "FleaMedical_Min";
             this.FleaMedical_Min.Value = new decimal(new int[] {
             60,
@@ -78,7 +78,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaSpec_Min, "FleaSpec_Min");
+            resources.ApplyResources(this.FleaSpec_Min, "FleaSpec_Min");
             this.FleaSpec_Min.Name = "FleaSpec_Min";
             this.FleaSpec_Min.Value = new decimal(new int[] {
             2,
@@ -92,7 +92,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaMedical_Max, "FleaMedical_Max");
+            resources.ApplyResources(this.FleaMedical_Max, "FleaMedical_Max");
             this.FleaMedical_Max.Name = "FleaMedical_Max";
             this.FleaMedical_Max.Value = new decimal(new int[] {
             100,
@@ -106,22 +106,22 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaSpec_Max, "FleaSpec_Max");
+            resources.ApplyResources(this.FleaSpec_Max, "FleaSpec_Max");
             this.FleaSpec_Max.Name = "FleaSpec_Max";
             this.FleaSpec_Max.Value = new decimal(new int[] {
             100,
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label126, "label126");
+            resources.ApplyResources(this.label126, "label126");
             this.label126.Name = "label126";
-            componentResourceManager.ApplyResources(this.label137, "label137");
+            resources.ApplyResources(this.label137, "label137");
             this.label137.Name = "label137";
-            componentResourceManager.ApplyResources(this.label138, "label138");
+            resources.ApplyResources(this.label138, "label138");
             this.label138.Name = "label138";
-            componentResourceManager.ApplyResources(this.label143, "label143");
+            resources.ApplyResources(this.label143, "label143");
             this.label143.Name = "label143";
-            componentResourceManager.ApplyResources(this.label144, "label144");
+            resources.ApplyResources(this.label144, "label144");
             this.label144.Name = "label144";
             this.FleaWeapons_Min.BackColor = Color.FromArgb(54, 57, 63);
             this.FleaWeapons_Min.ForeColor = Color.LightGray;
@@ -130,7 +130,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaWeapons_Min, "FleaWeapons_Min");
+            resources.ApplyResources(this.FleaWeapons_Min, "FleaWeapons_Min");
             this.FleaWeapons_Min.Name = "FleaWeapons_Min";
             this.FleaWeapons_Min.Value = new decimal(new int[] {
             60,
@@ -144,7 +144,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaVests_Min, "FleaVests_Min");
+            resources.ApplyResources(this.FleaVests_Min, "FleaVests_Min");
             this.FleaVests_Min.Name = "FleaVests_Min";
             this.FleaVests_Min.Value = new decimal(new int[] {
             5,
@@ -158,7 +158,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaKeys_Min, "FleaKeys_Min");
+            resources.ApplyResources(this.FleaKeys_Min, "FleaKeys_Min");
             this.FleaKeys_Min.Name = "FleaKeys_Min";
             this.FleaKeys_Min.Value = new decimal(new int[] {
             97,
@@ -172,7 +172,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaWeapons_Max, "FleaWeapons_Max");
+            resources.ApplyResources(this.FleaWeapons_Max, "FleaWeapons_Max");
             this.FleaWeapons_Max.Name = "FleaWeapons_Max";
             this.FleaWeapons_Max.Value = new decimal(new int[] {
             100,
@@ -186,7 +186,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaVests_Max, "FleaVests_Max");
+            resources.ApplyResources(this.FleaVests_Max, "FleaVests_Max");
             this.FleaVests_Max.Name = "FleaVests_Max";
             this.FleaVests_Max.Value = new decimal(new int[] {
             100,
@@ -200,24 +200,24 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaKeys_Max, "FleaKeys_Max");
+            resources.ApplyResources(this.FleaKeys_Max, "FleaKeys_Max");
             this.FleaKeys_Max.Name = "FleaKeys_Max";
             this.FleaKeys_Max.Value = new decimal(new int[] {
             100,
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label148, "label148");
+            resources.ApplyResources(this.label148, "label148");
             this.label148.Name = "label148";
-            componentResourceManager.ApplyResources(this.label172, "label172");
+            resources.ApplyResources(this.label172, "label172");
             this.label172.Name = "label172";
-            componentResourceManager.ApplyResources(this.OverrideOffers, "OverrideOffers");
+            resources.ApplyResources(this.OverrideOffers, "OverrideOffers");
             this.OverrideOffers.ForeColor = Color.White;
             this.OverrideOffers.Name = "OverrideOffers";
             this.OverrideOffers.UseVisualStyleBackColor = true;
             this.OverrideOffers.CheckedChanged += new EventHandler(this.OverrideOffers_CheckedChanged);
             this.FleaMarketLevel.BackColor = Color.FromArgb(54, 57, 63);
-            componentResourceManager.ApplyResources(this.FleaMarketLevel, "FleaMarketLevel");
+            resources.ApplyResources(this.FleaMarketLevel, "FleaMarketLevel");
             this.FleaMarketLevel.ForeColor = Color.LightGray;
             this.FleaMarketLevel.Increment = new decimal(new int[] {
             5,
@@ -240,18 +240,18 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.FleaMarketLevel_Label, "FleaMarketLevel_Label");
+            resources.ApplyResources(this.FleaMarketLevel_Label, "FleaMarketLevel_Label");
             this.FleaMarketLevel_Label.ForeColor = Color.White;
             this.FleaMarketLevel_Label.Name = "FleaMarketLevel_Label";
-            componentResourceManager.ApplyResources(this.FleaBlacklist_Label, "FleaBlacklist_Label");
+            resources.ApplyResources(this.FleaBlacklist_Label, "FleaBlacklist_Label");
             this.FleaBlacklist_Label.ForeColor = Color.White;
             this.FleaBlacklist_Label.Name = "FleaBlacklist_Label";
             this.FleaBlacklist.BackColor = Color.FromArgb(47, 49, 54);
             this.FleaBlacklist.ForeColor = Color.Black;
-            componentResourceManager.ApplyResources(this.FleaBlacklist, "FleaBlacklist");
+            resources.ApplyResources(this.FleaBlacklist, "FleaBlacklist");
             this.FleaBlacklist.Name = "FleaBlacklist";
             this.FleaBlacklist.ReadOnly = true;
-            componentResourceManager.ApplyResources(this.Insurance, "Insurance");
+            resources.ApplyResources(this.Insurance, "Insurance");
             this.Insurance.BackColor = Color.FromArgb(47, 49, 54);
             this.Insurance.Controls.Add(this.RepairBox);
             this.Insurance.Controls.Add(this.ReturnChanceTherapist);
@@ -277,11 +277,11 @@ namespace ElraRo
             this.RepairBox.Controls.Add(this.RepairSkillPoint_Label);
             this.RepairBox.Controls.Add(this.RepairMult);
             this.RepairBox.Controls.Add(this.RepairMult_Label);
-            componentResourceManager.ApplyResources(this.RepairBox, "RepairBox");
+            resources.ApplyResources(this.RepairBox, "RepairBox");
             this.RepairBox.ForeColor = Color.White;
             this.RepairBox.Name = "RepairBox";
             this.RepairBox.TabStop = false;
-            componentResourceManager.ApplyResources(this.NoRandomRepair, "NoRandomRepair");
+            resources.ApplyResources(this.NoRandomRepair, "NoRandomRepair");
             this.NoRandomRepair.ForeColor = Color.White;
             this.NoRandomRepair.Name = "NoRandomRepair";
             this.NoRandomRepair.UseVisualStyleBackColor = true;
@@ -293,17 +293,17 @@ namespace ElraRo
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.MaxSkillPointsPerRepair, "MaxSkillPointsPerRepair");
+            resources.ApplyResources(this.MaxSkillPointsPerRepair, "MaxSkillPointsPerRepair");
             this.MaxSkillPointsPerRepair.Name = "MaxSkillPointsPerRepair";
             this.MaxSkillPointsPerRepair.Value = new decimal(new int[] {
             6,
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.MaxSkillPointsPerRepair_Label, "MaxSkillPointsPerRepair_Label");
+            resources.ApplyResources(this.MaxSkillPointsPerRepair_Label, "MaxSkillPointsPerRepair_Label");
             this.MaxSkillPointsPerRepair_Label.ForeColor = Color.White;
             this.MaxSkillPointsPerRepair_Label.Name = "MaxSkillPointsPerRepair_Label";
-            componentResourceManager.ApplyResources(this.OpGunRepair, "OpGunRepair");
+            resources.ApplyResources(this.OpGunRepair, "OpGunRepair");
             this.OpGunRepair.ForeColor = Color.White;
             this.OpGunRepair.Name = "OpGunRepair";
             this.OpGunRepair.UseVisualStyleBackColor = true;
@@ -315,7 +315,7 @@ namespace ElraRo
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.RepairSkillPoint, "RepairSkillPoint");
+            resources.ApplyResources(this.RepairSkillPoint, "RepairSkillPoint");
             this.RepairSkillPoint.Maximum = new decimal(new int[] {
             20,
             0,
@@ -327,11 +327,11 @@ namespace ElraRo
             0,
             0,
             131072});
-            componentResourceManager.ApplyResources(this.OpArmorRepair, "OpArmorRepair");
+            resources.ApplyResources(this.OpArmorRepair, "OpArmorRepair");
             this.OpArmorRepair.ForeColor = Color.White;
             this.OpArmorRepair.Name = "OpArmorRepair";
             this.OpArmorRepair.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources(this.RepairSkillPoint_Label, "RepairSkillPoint_Label");
+            resources.ApplyResources(this.RepairSkillPoint_Label, "RepairSkillPoint_Label");
             this.RepairSkillPoint_Label.ForeColor = Color.White;
             this.RepairSkillPoint_Label.Name = "RepairSkillPoint_Label";
             this.RepairMult.BackColor = Color.FromArgb(54, 57, 63);
@@ -342,7 +342,7 @@ namespace ElraRo
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.RepairMult, "RepairMult");
+            resources.ApplyResources(this.RepairMult, "RepairMult");
             this.RepairMult.Maximum = new decimal(new int[] {
             20,
             0,
@@ -354,11 +354,11 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.RepairMult_Label, "RepairMult_Label");
+            resources.ApplyResources(this.RepairMult_Label, "RepairMult_Label");
             this.RepairMult_Label.ForeColor = Color.White;
             this.RepairMult_Label.Name = "RepairMult_Label";
             this.ReturnChanceTherapist.BackColor = Color.FromArgb(54, 57, 63);
-            componentResourceManager.ApplyResources(this.ReturnChanceTherapist, "ReturnChanceTherapist");
+            resources.ApplyResources(this.ReturnChanceTherapist, "ReturnChanceTherapist");
             this.ReturnChanceTherapist.ForeColor = Color.LightGray;
             this.ReturnChanceTherapist.Increment = new decimal(new int[] {
             5,
@@ -371,10 +371,10 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.InsurancePriceMultLabel, "InsurancePriceMultLabel");
+            resources.ApplyResources(this.InsurancePriceMultLabel, "InsurancePriceMultLabel");
             this.InsurancePriceMultLabel.ForeColor = Color.White;
             this.InsurancePriceMultLabel.Name = "InsurancePriceMultLabel";
-            componentResourceManager.ApplyResources(this.Quests, "Quests");
+            resources.ApplyResources(this.Quests, "Quests");
             this.Quests.BackColor = Color.FromArgb(47, 49, 54);
             this.Quests.Controls.Add(this.ScavQuests);
             this.Quests.Controls.Add(this.LR3_Label);
@@ -417,7 +417,7 @@ namespace ElraRo
             this.ScavQuests.Controls.Add(this.ScavDailyAccess);
             this.ScavQuests.Controls.Add(this.ScavDailyQuestAmount);
             this.ScavQuests.Controls.Add(this.ScavDailyLifespan);
-            componentResourceManager.ApplyResources(this.ScavQuests, "ScavQuests");
+            resources.ApplyResources(this.ScavQuests, "ScavQuests");
             this.ScavQuests.ForeColor = Color.White;
             this.ScavQuests.Name = "ScavQuests";
             this.ScavQuests.TabStop = false;
@@ -428,7 +428,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyMinKillsLR2, "ScavDailyMinKillsLR2");
+            resources.ApplyResources(this.ScavDailyMinKillsLR2, "ScavDailyMinKillsLR2");
             this.ScavDailyMinKillsLR2.Maximum = new decimal(new int[] {
             90,
             0,
@@ -452,7 +452,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyMaxKillsLR2, "ScavDailyMaxKillsLR2");
+            resources.ApplyResources(this.ScavDailyMaxKillsLR2, "ScavDailyMaxKillsLR2");
             this.ScavDailyMaxKillsLR2.Maximum = new decimal(new int[] {
             90,
             0,
@@ -469,10 +469,10 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavLR2_Label, "ScavLR2_Label");
+            resources.ApplyResources(this.ScavLR2_Label, "ScavLR2_Label");
             this.ScavLR2_Label.ForeColor = Color.White;
             this.ScavLR2_Label.Name = "ScavLR2_Label";
-            componentResourceManager.ApplyResources(this.ScavLR1_Label, "ScavLR1_Label");
+            resources.ApplyResources(this.ScavLR1_Label, "ScavLR1_Label");
             this.ScavLR1_Label.ForeColor = Color.White;
             this.ScavLR1_Label.Name = "ScavLR1_Label";
             this.ScavDailyMinItems.BackColor = Color.FromArgb(54, 57, 63);
@@ -482,7 +482,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyMinItems, "ScavDailyMinItems");
+            resources.ApplyResources(this.ScavDailyMinItems, "ScavDailyMinItems");
             this.ScavDailyMinItems.Maximum = new decimal(new int[] {
             80,
             0,
@@ -506,7 +506,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyMaxItems, "ScavDailyMaxItems");
+            resources.ApplyResources(this.ScavDailyMaxItems, "ScavDailyMaxItems");
             this.ScavDailyMaxItems.Maximum = new decimal(new int[] {
             80,
             0,
@@ -530,7 +530,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyExtracts, "ScavDailyExtracts");
+            resources.ApplyResources(this.ScavDailyExtracts, "ScavDailyExtracts");
             this.ScavDailyExtracts.Maximum = new decimal(new int[] {
             15,
             0,
@@ -549,7 +549,7 @@ namespace ElraRo
             0});
             this.ScavDailyTypes.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyTypes.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ScavDailyTypes, "ScavDailyTypes");
+            resources.ApplyResources(this.ScavDailyTypes, "ScavDailyTypes");
             this.ScavDailyTypes.Name = "ScavDailyTypes";
             this.ScavDailySpread.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailySpread.DecimalPlaces = 1;
@@ -559,7 +559,7 @@ namespace ElraRo
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.ScavDailySpread, "ScavDailySpread");
+            resources.ApplyResources(this.ScavDailySpread, "ScavDailySpread");
             this.ScavDailySpread.Maximum = new decimal(new int[] {
             10,
             0,
@@ -578,23 +578,23 @@ namespace ElraRo
             65536});
             this.ScavDailyReputation.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyReputation.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ScavDailyReputation, "ScavDailyReputation");
+            resources.ApplyResources(this.ScavDailyReputation, "ScavDailyReputation");
             this.ScavDailyReputation.Name = "ScavDailyReputation";
             this.ScavDailyItems.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyItems.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ScavDailyItems, "ScavDailyItems");
+            resources.ApplyResources(this.ScavDailyItems, "ScavDailyItems");
             this.ScavDailyItems.Name = "ScavDailyItems";
             this.ScavDailyRoubles.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyRoubles.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ScavDailyRoubles, "ScavDailyRoubles");
+            resources.ApplyResources(this.ScavDailyRoubles, "ScavDailyRoubles");
             this.ScavDailyRoubles.Name = "ScavDailyRoubles";
             this.ScavDailyExp.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyExp.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ScavDailyExp, "ScavDailyExp");
+            resources.ApplyResources(this.ScavDailyExp, "ScavDailyExp");
             this.ScavDailyExp.Name = "ScavDailyExp";
             this.ScavDailyLevels.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyLevels.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ScavDailyLevels, "ScavDailyLevels");
+            resources.ApplyResources(this.ScavDailyLevels, "ScavDailyLevels");
             this.ScavDailyLevels.Name = "ScavDailyLevels";
             this.ScavDailyMinKillsLR1.BackColor = Color.FromArgb(54, 57, 63);
             this.ScavDailyMinKillsLR1.ForeColor = Color.LightGray;
@@ -603,7 +603,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyMinKillsLR1, "ScavDailyMinKillsLR1");
+            resources.ApplyResources(this.ScavDailyMinKillsLR1, "ScavDailyMinKillsLR1");
             this.ScavDailyMinKillsLR1.Maximum = new decimal(new int[] {
             90,
             0,
@@ -627,7 +627,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyMaxKillsLR1, "ScavDailyMaxKillsLR1");
+            resources.ApplyResources(this.ScavDailyMaxKillsLR1, "ScavDailyMaxKillsLR1");
             this.ScavDailyMaxKillsLR1.Maximum = new decimal(new int[] {
             90,
             0,
@@ -651,7 +651,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyAccess, "ScavDailyAccess");
+            resources.ApplyResources(this.ScavDailyAccess, "ScavDailyAccess");
             this.ScavDailyAccess.Maximum = new decimal(new int[] {
             80,
             0,
@@ -675,7 +675,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyQuestAmount, "ScavDailyQuestAmount");
+            resources.ApplyResources(this.ScavDailyQuestAmount, "ScavDailyQuestAmount");
             this.ScavDailyQuestAmount.Maximum = new decimal(new int[] {
             80,
             0,
@@ -699,7 +699,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.ScavDailyLifespan, "ScavDailyLifespan");
+            resources.ApplyResources(this.ScavDailyLifespan, "ScavDailyLifespan");
             this.ScavDailyLifespan.Maximum = new decimal(new int[] {
             8000,
             0,
@@ -711,19 +711,19 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.LR3_Label, "LR3_Label");
+            resources.ApplyResources(this.LR3_Label, "LR3_Label");
             this.LR3_Label.ForeColor = Color.White;
             this.LR3_Label.Name = "LR3_Label";
-            componentResourceManager.ApplyResources(this.label120, "label120");
+            resources.ApplyResources(this.label120, "label120");
             this.label120.ForeColor = Color.White;
             this.label120.Name = "label120";
-            componentResourceManager.ApplyResources(this.LR2_Label, "LR2_Label");
+            resources.ApplyResources(this.LR2_Label, "LR2_Label");
             this.LR2_Label.ForeColor = Color.White;
             this.LR2_Label.Name = "LR2_Label";
-            componentResourceManager.ApplyResources(this.label102, "label102");
+            resources.ApplyResources(this.label102, "label102");
             this.label102.ForeColor = Color.White;
             this.label102.Name = "label102";
-            componentResourceManager.ApplyResources(this.LR1_Label, "LR1_Label");
+            resources.ApplyResources(this.LR1_Label, "LR1_Label");
             this.LR1_Label.ForeColor = Color.White;
             this.LR1_Label.Name = "LR1_Label";
             this.WeeklyQuests.Controls.Add(this.WeeklyMinKillsLR3);
@@ -746,7 +746,7 @@ namespace ElraRo
             this.WeeklyQuests.Controls.Add(this.WeeklyAccess);
             this.WeeklyQuests.Controls.Add(this.WeeklyQuestAmount);
             this.WeeklyQuests.Controls.Add(this.WeeklyLifespan);
-            componentResourceManager.ApplyResources(this.WeeklyQuests, "WeeklyQuests");
+            resources.ApplyResources(this.WeeklyQuests, "WeeklyQuests");
             this.WeeklyQuests.ForeColor = Color.White;
             this.WeeklyQuests.Name = "WeeklyQuests";
             this.WeeklyQuests.TabStop = false;
@@ -757,7 +757,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMinKillsLR3, "WeeklyMinKillsLR3");
+            resources.ApplyResources(this.WeeklyMinKillsLR3, "WeeklyMinKillsLR3");
             this.WeeklyMinKillsLR3.Maximum = new decimal(new int[] {
             90,
             0,
@@ -781,7 +781,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMinKillsLR2, "WeeklyMinKillsLR2");
+            resources.ApplyResources(this.WeeklyMinKillsLR2, "WeeklyMinKillsLR2");
             this.WeeklyMinKillsLR2.Maximum = new decimal(new int[] {
             90,
             0,
@@ -805,7 +805,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMaxKillsLR3, "WeeklyMaxKillsLR3");
+            resources.ApplyResources(this.WeeklyMaxKillsLR3, "WeeklyMaxKillsLR3");
             this.WeeklyMaxKillsLR3.Maximum = new decimal(new int[] {
             90,
             0,
@@ -829,7 +829,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMaxKillsLR2, "WeeklyMaxKillsLR2");
+            resources.ApplyResources(this.WeeklyMaxKillsLR2, "WeeklyMaxKillsLR2");
             this.WeeklyMaxKillsLR2.Maximum = new decimal(new int[] {
             90,
             0,
@@ -853,7 +853,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMinItems, "WeeklyMinItems");
+            resources.ApplyResources(this.WeeklyMinItems, "WeeklyMinItems");
             this.WeeklyMinItems.Maximum = new decimal(new int[] {
             80,
             0,
@@ -877,7 +877,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyExtracts, "WeeklyExtracts");
+            resources.ApplyResources(this.WeeklyExtracts, "WeeklyExtracts");
             this.WeeklyExtracts.Maximum = new decimal(new int[] {
             15,
             0,
@@ -901,7 +901,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMaxItems, "WeeklyMaxItems");
+            resources.ApplyResources(this.WeeklyMaxItems, "WeeklyMaxItems");
             this.WeeklyMaxItems.Maximum = new decimal(new int[] {
             80,
             0,
@@ -918,12 +918,12 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.RewardScale_Label, "RewardScale_Label");
+            resources.ApplyResources(this.RewardScale_Label, "RewardScale_Label");
             this.RewardScale_Label.ForeColor = Color.White;
             this.RewardScale_Label.Name = "RewardScale_Label";
             this.WeeklyTypes.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyTypes.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.WeeklyTypes, "WeeklyTypes");
+            resources.ApplyResources(this.WeeklyTypes, "WeeklyTypes");
             this.WeeklyTypes.Name = "WeeklyTypes";
             this.WeeklySpread.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklySpread.DecimalPlaces = 1;
@@ -933,7 +933,7 @@ namespace ElraRo
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.WeeklySpread, "WeeklySpread");
+            resources.ApplyResources(this.WeeklySpread, "WeeklySpread");
             this.WeeklySpread.Maximum = new decimal(new int[] {
             10,
             0,
@@ -952,23 +952,23 @@ namespace ElraRo
             65536});
             this.WeeklyReputation.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyReputation.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.WeeklyReputation, "WeeklyReputation");
+            resources.ApplyResources(this.WeeklyReputation, "WeeklyReputation");
             this.WeeklyReputation.Name = "WeeklyReputation";
             this.WeeklyItems.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyItems.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.WeeklyItems, "WeeklyItems");
+            resources.ApplyResources(this.WeeklyItems, "WeeklyItems");
             this.WeeklyItems.Name = "WeeklyItems";
             this.WeeklyRoubles.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyRoubles.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.WeeklyRoubles, "WeeklyRoubles");
+            resources.ApplyResources(this.WeeklyRoubles, "WeeklyRoubles");
             this.WeeklyRoubles.Name = "WeeklyRoubles";
             this.WeeklyExp.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyExp.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.WeeklyExp, "WeeklyExp");
+            resources.ApplyResources(this.WeeklyExp, "WeeklyExp");
             this.WeeklyExp.Name = "WeeklyExp";
             this.WeeklyLevels.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyLevels.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.WeeklyLevels, "WeeklyLevels");
+            resources.ApplyResources(this.WeeklyLevels, "WeeklyLevels");
             this.WeeklyLevels.Name = "WeeklyLevels";
             this.WeeklyMinKillsLR1.BackColor = Color.FromArgb(54, 57, 63);
             this.WeeklyMinKillsLR1.ForeColor = Color.LightGray;
@@ -977,7 +977,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMinKillsLR1, "WeeklyMinKillsLR1");
+            resources.ApplyResources(this.WeeklyMinKillsLR1, "WeeklyMinKillsLR1");
             this.WeeklyMinKillsLR1.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1001,7 +1001,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyMaxKillsLR1, "WeeklyMaxKillsLR1");
+            resources.ApplyResources(this.WeeklyMaxKillsLR1, "WeeklyMaxKillsLR1");
             this.WeeklyMaxKillsLR1.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1025,7 +1025,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyAccess, "WeeklyAccess");
+            resources.ApplyResources(this.WeeklyAccess, "WeeklyAccess");
             this.WeeklyAccess.Maximum = new decimal(new int[] {
             80,
             0,
@@ -1049,7 +1049,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyQuestAmount, "WeeklyQuestAmount");
+            resources.ApplyResources(this.WeeklyQuestAmount, "WeeklyQuestAmount");
             this.WeeklyQuestAmount.Maximum = new decimal(new int[] {
             80,
             0,
@@ -1073,7 +1073,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.WeeklyLifespan, "WeeklyLifespan");
+            resources.ApplyResources(this.WeeklyLifespan, "WeeklyLifespan");
             this.WeeklyLifespan.Maximum = new decimal(new int[] {
             800000,
             0,
@@ -1085,21 +1085,21 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label103, "label103");
+            resources.ApplyResources(this.label103, "label103");
             this.label103.ForeColor = Color.White;
             this.label103.Name = "label103";
-            componentResourceManager.ApplyResources(this.EnableQuests, "EnableQuests");
+            resources.ApplyResources(this.EnableQuests, "EnableQuests");
             this.EnableQuests.ForeColor = Color.White;
             this.EnableQuests.Name = "EnableQuests";
             this.EnableQuests.UseVisualStyleBackColor = true;
             this.EnableQuests.CheckedChanged += new EventHandler(this.EnableQuests_CheckedChanged);
-            componentResourceManager.ApplyResources(this.label114, "label114");
+            resources.ApplyResources(this.label114, "label114");
             this.label114.ForeColor = Color.White;
             this.label114.Name = "label114";
-            componentResourceManager.ApplyResources(this.label101, "label101");
+            resources.ApplyResources(this.label101, "label101");
             this.label101.ForeColor = Color.White;
             this.label101.Name = "label101";
-            componentResourceManager.ApplyResources(this.label12, "label12");
+            resources.ApplyResources(this.label12, "label12");
             this.label12.ForeColor = Color.White;
             this.label12.Name = "label12";
             this.DailyQuests.Controls.Add(this.DailyMinKillsLR3);
@@ -1121,7 +1121,7 @@ namespace ElraRo
             this.DailyQuests.Controls.Add(this.DailyAccess);
             this.DailyQuests.Controls.Add(this.DailyQuestAmount);
             this.DailyQuests.Controls.Add(this.DailyLifespan);
-            componentResourceManager.ApplyResources(this.DailyQuests, "DailyQuests");
+            resources.ApplyResources(this.DailyQuests, "DailyQuests");
             this.DailyQuests.ForeColor = Color.White;
             this.DailyQuests.Name = "DailyQuests";
             this.DailyQuests.TabStop = false;
@@ -1132,7 +1132,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMinKillsLR3, "DailyMinKillsLR3");
+            resources.ApplyResources(this.DailyMinKillsLR3, "DailyMinKillsLR3");
             this.DailyMinKillsLR3.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1156,7 +1156,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMaxKillsLR3, "DailyMaxKillsLR3");
+            resources.ApplyResources(this.DailyMaxKillsLR3, "DailyMaxKillsLR3");
             this.DailyMaxKillsLR3.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1180,7 +1180,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMinKillsLR2, "DailyMinKillsLR2");
+            resources.ApplyResources(this.DailyMinKillsLR2, "DailyMinKillsLR2");
             this.DailyMinKillsLR2.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1204,7 +1204,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMaxKillsLR2, "DailyMaxKillsLR2");
+            resources.ApplyResources(this.DailyMaxKillsLR2, "DailyMaxKillsLR2");
             this.DailyMaxKillsLR2.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1228,7 +1228,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMinItems, "DailyMinItems");
+            resources.ApplyResources(this.DailyMinItems, "DailyMinItems");
             this.DailyMinItems.Maximum = new decimal(new int[] {
             80,
             0,
@@ -1252,7 +1252,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMaxItems, "DailyMaxItems");
+            resources.ApplyResources(this.DailyMaxItems, "DailyMaxItems");
             this.DailyMaxItems.Maximum = new decimal(new int[] {
             80,
             0,
@@ -1276,7 +1276,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyExtracts, "DailyExtracts");
+            resources.ApplyResources(this.DailyExtracts, "DailyExtracts");
             this.DailyExtracts.Maximum = new decimal(new int[] {
             15,
             0,
@@ -1295,7 +1295,7 @@ namespace ElraRo
             0});
             this.DailyTypes.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyTypes.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.DailyTypes, "DailyTypes");
+            resources.ApplyResources(this.DailyTypes, "DailyTypes");
             this.DailyTypes.Name = "DailyTypes";
             this.DailySpread.BackColor = Color.FromArgb(54, 57, 63);
             this.DailySpread.DecimalPlaces = 1;
@@ -1305,7 +1305,7 @@ namespace ElraRo
             0,
             0,
             65536});
-            componentResourceManager.ApplyResources(this.DailySpread, "DailySpread");
+            resources.ApplyResources(this.DailySpread, "DailySpread");
             this.DailySpread.Maximum = new decimal(new int[] {
             10,
             0,
@@ -1324,23 +1324,23 @@ namespace ElraRo
             65536});
             this.DailyReputation.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyReputation.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.DailyReputation, "DailyReputation");
+            resources.ApplyResources(this.DailyReputation, "DailyReputation");
             this.DailyReputation.Name = "DailyReputation";
             this.DailyItems.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyItems.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.DailyItems, "DailyItems");
+            resources.ApplyResources(this.DailyItems, "DailyItems");
             this.DailyItems.Name = "DailyItems";
             this.DailyRoubles.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyRoubles.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.DailyRoubles, "DailyRoubles");
+            resources.ApplyResources(this.DailyRoubles, "DailyRoubles");
             this.DailyRoubles.Name = "DailyRoubles";
             this.DailyExp.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyExp.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.DailyExp, "DailyExp");
+            resources.ApplyResources(this.DailyExp, "DailyExp");
             this.DailyExp.Name = "DailyExp";
             this.DailyLevels.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyLevels.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.DailyLevels, "DailyLevels");
+            resources.ApplyResources(this.DailyLevels, "DailyLevels");
             this.DailyLevels.Name = "DailyLevels";
             this.DailyMinKillsLR1.BackColor = Color.FromArgb(54, 57, 63);
             this.DailyMinKillsLR1.ForeColor = Color.LightGray;
@@ -1349,7 +1349,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMinKillsLR1, "DailyMinKillsLR1");
+            resources.ApplyResources(this.DailyMinKillsLR1, "DailyMinKillsLR1");
             this.DailyMinKillsLR1.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1373,7 +1373,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyMaxKillsLR1, "DailyMaxKillsLR1");
+            resources.ApplyResources(this.DailyMaxKillsLR1, "DailyMaxKillsLR1");
             this.DailyMaxKillsLR1.Maximum = new decimal(new int[] {
             90,
             0,
@@ -1397,7 +1397,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyAccess, "DailyAccess");
+            resources.ApplyResources(this.DailyAccess, "DailyAccess");
             this.DailyAccess.Maximum = new decimal(new int[] {
             80,
             0,
@@ -1421,7 +1421,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyQuestAmount, "DailyQuestAmount");
+            resources.ApplyResources(this.DailyQuestAmount, "DailyQuestAmount");
             this.DailyQuestAmount.Maximum = new decimal(new int[] {
             80,
             0,
@@ -1445,7 +1445,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.DailyLifespan, "DailyLifespan");
+            resources.ApplyResources(this.DailyLifespan, "DailyLifespan");
             this.DailyLifespan.Maximum = new decimal(new int[] {
             8000,
             0,
@@ -1457,31 +1457,31 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label97, "label97");
+            resources.ApplyResources(this.label97, "label97");
             this.label97.ForeColor = Color.White;
             this.label97.Name = "label97";
-            componentResourceManager.ApplyResources(this.QuestLifespan_Label, "QuestLifespan_Label");
+            resources.ApplyResources(this.QuestLifespan_Label, "QuestLifespan_Label");
             this.QuestLifespan_Label.ForeColor = Color.White;
             this.QuestLifespan_Label.Name = "QuestLifespan_Label";
-            componentResourceManager.ApplyResources(this.AmountOfQuests_Label, "AmountOfQuests_Label");
+            resources.ApplyResources(this.AmountOfQuests_Label, "AmountOfQuests_Label");
             this.AmountOfQuests_Label.ForeColor = Color.White;
             this.AmountOfQuests_Label.Name = "AmountOfQuests_Label";
-            componentResourceManager.ApplyResources(this.label94, "label94");
+            resources.ApplyResources(this.label94, "label94");
             this.label94.ForeColor = Color.White;
             this.label94.Name = "label94";
-            componentResourceManager.ApplyResources(this.LevelToAccess_Label, "LevelToAccess_Label");
+            resources.ApplyResources(this.LevelToAccess_Label, "LevelToAccess_Label");
             this.LevelToAccess_Label.ForeColor = Color.White;
             this.LevelToAccess_Label.Name = "LevelToAccess_Label";
-            componentResourceManager.ApplyResources(this.label92, "label92");
+            resources.ApplyResources(this.label92, "label92");
             this.label92.ForeColor = Color.White;
             this.label92.Name = "label92";
-            componentResourceManager.ApplyResources(this.MinMaxKills_Label, "MinMaxKills_Label");
+            resources.ApplyResources(this.MinMaxKills_Label, "MinMaxKills_Label");
             this.MinMaxKills_Label.ForeColor = Color.White;
             this.MinMaxKills_Label.Name = "MinMaxKills_Label";
-            componentResourceManager.ApplyResources(this.MinMaxQuestItems_Label, "MinMaxQuestItems_Label");
+            resources.ApplyResources(this.MinMaxQuestItems_Label, "MinMaxQuestItems_Label");
             this.MinMaxQuestItems_Label.ForeColor = Color.White;
             this.MinMaxQuestItems_Label.Name = "MinMaxQuestItems_Label";
-            componentResourceManager.ApplyResources(this.CSM, "CSM");
+            resources.ApplyResources(this.CSM, "CSM");
             this.CSM.BackColor = Color.FromArgb(47, 49, 54);
             this.CSM.Controls.Add(this.DefaultPocket);
             this.CSM.Controls.Add(this.CustomPocket);
@@ -1491,12 +1491,12 @@ namespace ElraRo
             this.CSM.Controls.Add(this.EnableCSM);
             this.CSM.Controls.Add(this.label199);
             this.CSM.Name = "CSM";
-            componentResourceManager.ApplyResources(this.DefaultPocket, "DefaultPocket");
+            resources.ApplyResources(this.DefaultPocket, "DefaultPocket");
             this.DefaultPocket.ForeColor = Color.IndianRed;
             this.DefaultPocket.Name = "DefaultPocket";
             this.DefaultPocket.UseVisualStyleBackColor = true;
             this.DefaultPocket.CheckedChanged += new EventHandler(this.PocketSwitcher);
-            componentResourceManager.ApplyResources(this.CustomPocket, "CustomPocket");
+            resources.ApplyResources(this.CustomPocket, "CustomPocket");
             this.CustomPocket.ForeColor = Color.IndianRed;
             this.CustomPocket.Name = "CustomPocket";
             this.CustomPocket.UseVisualStyleBackColor = true;
@@ -1525,34 +1525,34 @@ namespace ElraRo
             this.Pockets.Controls.Add(this.FirstH);
             this.Pockets.Controls.Add(this.FirstV);
             this.Pockets.Controls.Add(this.label95);
-            componentResourceManager.ApplyResources(this.Pockets, "Pockets");
+            resources.ApplyResources(this.Pockets, "Pockets");
             this.Pockets.ForeColor = Color.White;
             this.Pockets.Name = "Pockets";
             this.Pockets.TabStop = false;
-            componentResourceManager.ApplyResources(this.SpecGKeychain, "SpecGKeychain");
+            resources.ApplyResources(this.SpecGKeychain, "SpecGKeychain");
             this.SpecGKeychain.Name = "SpecGKeychain";
             this.SpecGKeychain.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources(this.SpecSimpleWallet, "SpecSimpleWallet");
+            resources.ApplyResources(this.SpecSimpleWallet, "SpecSimpleWallet");
             this.SpecSimpleWallet.Name = "SpecSimpleWallet";
             this.SpecSimpleWallet.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources(this.SpecWZWallet, "SpecWZWallet");
+            resources.ApplyResources(this.SpecWZWallet, "SpecWZWallet");
             this.SpecWZWallet.Name = "SpecWZWallet";
             this.SpecWZWallet.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources(this.SpecKeycardHolder, "SpecKeycardHolder");
+            resources.ApplyResources(this.SpecKeycardHolder, "SpecKeycardHolder");
             this.SpecKeycardHolder.Name = "SpecKeycardHolder";
             this.SpecKeycardHolder.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources(this.CasesToSpecial, "CasesToSpecial");
+            resources.ApplyResources(this.CasesToSpecial, "CasesToSpecial");
             this.CasesToSpecial.ForeColor = Color.FromArgb(255, 128, 0);
             this.CasesToSpecial.Name = "CasesToSpecial";
-            componentResourceManager.ApplyResources(this.SpecKeytool, "SpecKeytool");
+            resources.ApplyResources(this.SpecKeytool, "SpecKeytool");
             this.SpecKeytool.Name = "SpecKeytool";
             this.SpecKeytool.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources(this.SpecInjectorCase, "SpecInjectorCase");
+            resources.ApplyResources(this.SpecInjectorCase, "SpecInjectorCase");
             this.SpecInjectorCase.Name = "SpecInjectorCase";
             this.SpecInjectorCase.UseVisualStyleBackColor = true;
             this.SpecSlots.BackColor = Color.FromArgb(54, 57, 63);
             this.SpecSlots.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.SpecSlots, "SpecSlots");
+            resources.ApplyResources(this.SpecSlots, "SpecSlots");
             this.SpecSlots.Maximum = new decimal(new int[] {
             5,
             0,
@@ -1569,21 +1569,21 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.SpecSlots_Label, "SpecSlots_Label");
+            resources.ApplyResources(this.SpecSlots_Label, "SpecSlots_Label");
             this.SpecSlots_Label.ForeColor = Color.White;
             this.SpecSlots_Label.Name = "SpecSlots_Label";
-            componentResourceManager.ApplyResources(this.label104, "label104");
+            resources.ApplyResources(this.label104, "label104");
             this.label104.ForeColor = Color.White;
             this.label104.Name = "label104";
-            componentResourceManager.ApplyResources(this.label100, "label100");
+            resources.ApplyResources(this.label100, "label100");
             this.label100.ForeColor = Color.White;
             this.label100.Name = "label100";
-            componentResourceManager.ApplyResources(this.label99, "label99");
+            resources.ApplyResources(this.label99, "label99");
             this.label99.ForeColor = Color.White;
             this.label99.Name = "label99";
             this.FourthH.BackColor = Color.FromArgb(54, 57, 63);
             this.FourthH.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.FourthH, "FourthH");
+            resources.ApplyResources(this.FourthH, "FourthH");
             this.FourthH.Maximum = new decimal(new int[] {
             5,
             0,
@@ -1597,7 +1597,7 @@ namespace ElraRo
             0});
             this.FourthV.BackColor = Color.FromArgb(54, 57, 63);
             this.FourthV.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.FourthV, "FourthV");
+            resources.ApplyResources(this.FourthV, "FourthV");
             this.FourthV.Maximum = new decimal(new int[] {
             16,
             0,
@@ -1609,12 +1609,12 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label96, "label96");
+            resources.ApplyResources(this.label96, "label96");
             this.label96.ForeColor = Color.White;
             this.label96.Name = "label96";
             this.ThirdH.BackColor = Color.FromArgb(54, 57, 63);
             this.ThirdH.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ThirdH, "ThirdH");
+            resources.ApplyResources(this.ThirdH, "ThirdH");
             this.ThirdH.Maximum = new decimal(new int[] {
             5,
             0,
@@ -1628,7 +1628,7 @@ namespace ElraRo
             0});
             this.ThirdV.BackColor = Color.FromArgb(54, 57, 63);
             this.ThirdV.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.ThirdV, "ThirdV");
+            resources.ApplyResources(this.ThirdV, "ThirdV");
             this.ThirdV.Maximum = new decimal(new int[] {
             16,
             0,
@@ -1640,12 +1640,12 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label98, "label98");
+            resources.ApplyResources(this.label98, "label98");
             this.label98.ForeColor = Color.White;
             this.label98.Name = "label98";
             this.SecondH.BackColor = Color.FromArgb(54, 57, 63);
             this.SecondH.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.SecondH, "SecondH");
+            resources.ApplyResources(this.SecondH, "SecondH");
             this.SecondH.Maximum = new decimal(new int[] {
             5,
             0,
@@ -1659,7 +1659,7 @@ namespace ElraRo
             0});
             this.SecondV.BackColor = Color.FromArgb(54, 57, 63);
             this.SecondV.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.SecondV, "SecondV");
+            resources.ApplyResources(this.SecondV, "SecondV");
             this.SecondV.Maximum = new decimal(new int[] {
             16,
             0,
@@ -1671,12 +1671,12 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label37, "label37");
+            resources.ApplyResources(this.label37, "label37");
             this.label37.ForeColor = Color.White;
             this.label37.Name = "label37";
             this.FirstH.BackColor = Color.FromArgb(54, 57, 63);
             this.FirstH.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.FirstH, "FirstH");
+            resources.ApplyResources(this.FirstH, "FirstH");
             this.FirstH.Maximum = new decimal(new int[] {
             5,
             0,
@@ -1690,7 +1690,7 @@ namespace ElraRo
             0});
             this.FirstV.BackColor = Color.FromArgb(54, 57, 63);
             this.FirstV.ForeColor = Color.LightGray;
-            componentResourceManager.ApplyResources(this.FirstV, "FirstV");
+            resources.ApplyResources(this.FirstV, "FirstV");
             this.FirstV.Maximum = new decimal(new int[] {
             16,
             0,
@@ -1702,7 +1702,7 @@ namespace ElraRo
             0,
             0,
             0});
-            componentResourceManager.ApplyResources(this.label95, "label95");
+            resources.ApplyResources(this.label95, "label95");
             this.label95.ForeColor = Color.White;
             this.label95.Name = "label95";
             this.Scav.BackColor = Color.FromArgb(47, 49, 54);
