@@ -24,7 +24,7 @@ namespace ElraRo
             resources.ApplyResources(this.GunDurabilityMinMax_Label, "GunDurabilityMinMax_Label");
             this.GunDurabilityMinMax_Label.ForeColor = System.Drawing.Color.White;
             this.GunDurabilityMinMax_Label.Name = "GunDurabilityMinMax_Label";
-            this.FencePriceMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.FencePriceMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.FencePriceMult.DecimalPlaces = 1;
             this.FencePriceMult.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.FencePriceMult, "FencePriceMult");
@@ -42,7 +42,7 @@ namespace ElraRo
             resources.ApplyResources(this.FencePriceMult_Label, "FencePriceMult_Label");
             this.FencePriceMult_Label.ForeColor = System.Drawing.Color.White;
             this.FencePriceMult_Label.Name = "FencePriceMult_Label";
-            this.FencePremiumAmountOnSale.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.FencePremiumAmountOnSale.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.FencePremiumAmountOnSale.ForeColor = System.Drawing.Color.LightGray;
             this.FencePremiumAmountOnSale.Increment = new decimal(new int[] {
             25,
@@ -78,7 +78,7 @@ namespace ElraRo
             resources.ApplyResources(this.label83, "label83");
             this.label83.ForeColor = System.Drawing.Color.White;
             this.label83.Name = "label83";
-            this.TherapistHealMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.TherapistHealMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.TherapistHealMarkup.ForeColor = System.Drawing.Color.LightGray;
             this.TherapistHealMarkup.Increment = new decimal(new int[] {
             5,
@@ -95,13 +95,13 @@ namespace ElraRo
             resources.ApplyResources(this.FenceBlacklist_Label, "FenceBlacklist_Label");
             this.FenceBlacklist_Label.ForeColor = System.Drawing.Color.White;
             this.FenceBlacklist_Label.Name = "FenceBlacklist_Label";
-            this.FenceBlacklist.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.FenceBlacklist.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.FenceBlacklist.ForeColor = System.Drawing.Color.Black;
             resources.ApplyResources(this.FenceBlacklist, "FenceBlacklist");
             this.FenceBlacklist.Name = "FenceBlacklist";
             this.FenceBlacklist.ReadOnly = true;
             resources.ApplyResources(this.Loot, "Loot");
-            this.Loot.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+            this.Loot.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
             this.Loot.Controls.Add(this.RandomContPlace);
             this.Loot.Controls.Add(this.Airdrops);
             this.Loot.Controls.Add(this.EnableLoot);
@@ -188,7 +188,7 @@ namespace ElraRo
             this.label1.Name = "label1";
             resources.ApplyResources(this.label30, "label30");
             this.label30.Name = "label30";
-            this.EquipCratesMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.EquipCratesMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.EquipCratesMax.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.EquipCratesMax, "EquipCratesMax");
             this.EquipCratesMax.Maximum = new decimal(new int[] {
@@ -202,7 +202,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.MedicalCratesMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MedicalCratesMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MedicalCratesMax.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.MedicalCratesMax, "MedicalCratesMax");
             this.MedicalCratesMax.Maximum = new decimal(new int[] {
@@ -211,7 +211,7 @@ namespace ElraRo
             0,
             0});
             this.MedicalCratesMax.Name = "MedicalCratesMax";
-            this.EquipCratesMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.EquipCratesMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.EquipCratesMin.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.EquipCratesMin, "EquipCratesMin");
             this.EquipCratesMin.Maximum = new decimal(new int[] {
@@ -222,7 +222,7 @@ namespace ElraRo
             this.EquipCratesMin.Name = "EquipCratesMin";
             resources.ApplyResources(this.MedicalCrates_Label, "MedicalCrates_Label");
             this.MedicalCrates_Label.Name = "MedicalCrates_Label";
-            this.MedicalCratesMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MedicalCratesMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MedicalCratesMin.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.MedicalCratesMin, "MedicalCratesMin");
             this.MedicalCratesMin.Maximum = new decimal(new int[] {
@@ -233,7 +233,7 @@ namespace ElraRo
             this.MedicalCratesMin.Name = "MedicalCratesMin";
             resources.ApplyResources(this.EquipCrates_Label, "EquipCrates_Label");
             this.EquipCrates_Label.Name = "EquipCrates_Label";
-            this.BarterCratesMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.BarterCratesMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.BarterCratesMax.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.BarterCratesMax, "BarterCratesMax");
             this.BarterCratesMax.Maximum = new decimal(new int[] {
@@ -242,7 +242,7 @@ namespace ElraRo
             0,
             0});
             this.BarterCratesMax.Name = "BarterCratesMax";
-            this.MixedCratesMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MixedCratesMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MixedCratesMax.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.MixedCratesMax, "MixedCratesMax");
             this.MixedCratesMax.Maximum = new decimal(new int[] {
@@ -256,7 +256,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.BarterCratesMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.BarterCratesMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.BarterCratesMin.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.BarterCratesMin, "BarterCratesMin");
             this.BarterCratesMin.Maximum = new decimal(new int[] {
@@ -267,7 +267,7 @@ namespace ElraRo
             this.BarterCratesMin.Name = "BarterCratesMin";
             resources.ApplyResources(this.MixedCrates_Label, "MixedCrates_Label");
             this.MixedCrates_Label.Name = "MixedCrates_Label";
-            this.MixedCratesMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MixedCratesMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MixedCratesMin.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.MixedCratesMin, "MixedCratesMin");
             this.MixedCratesMin.Maximum = new decimal(new int[] {
@@ -284,7 +284,7 @@ namespace ElraRo
             this.label45.Name = "label45";
             resources.ApplyResources(this.label82, "label82");
             this.label82.Name = "label82";
-            this.EquipPresetsMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.EquipPresetsMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.EquipPresetsMax.ForeColor = System.Drawing.Color.LightGray;
             this.EquipPresetsMax.Increment = new decimal(new int[] {
             5,
@@ -303,7 +303,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.MedicalPresetsMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MedicalPresetsMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MedicalPresetsMax.ForeColor = System.Drawing.Color.LightGray;
             this.MedicalPresetsMax.Increment = new decimal(new int[] {
             5,
@@ -322,7 +322,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.EquipPresetsMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.EquipPresetsMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.EquipPresetsMin.ForeColor = System.Drawing.Color.LightGray;
             this.EquipPresetsMin.Increment = new decimal(new int[] {
             5,
@@ -343,7 +343,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.MedicalPresets_Label, "MedicalPresets_Label");
             this.MedicalPresets_Label.Name = "MedicalPresets_Label";
-            this.MedicalPresetsMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MedicalPresetsMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MedicalPresetsMin.ForeColor = System.Drawing.Color.LightGray;
             this.MedicalPresetsMin.Increment = new decimal(new int[] {
             5,
@@ -364,7 +364,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.EquipPresets_Label, "EquipPresets_Label");
             this.EquipPresets_Label.Name = "EquipPresets_Label";
-            this.BarterPresetsMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.BarterPresetsMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.BarterPresetsMax.ForeColor = System.Drawing.Color.LightGray;
             this.BarterPresetsMax.Increment = new decimal(new int[] {
             5,
@@ -383,7 +383,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.MixedPresetsMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MixedPresetsMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MixedPresetsMax.ForeColor = System.Drawing.Color.LightGray;
             this.MixedPresetsMax.Increment = new decimal(new int[] {
             5,
@@ -402,7 +402,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.BarterPresetsMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.BarterPresetsMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.BarterPresetsMin.ForeColor = System.Drawing.Color.LightGray;
             this.BarterPresetsMin.Increment = new decimal(new int[] {
             5,
@@ -423,7 +423,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.MixedPresets_Label, "MixedPresets_Label");
             this.MixedPresets_Label.Name = "MixedPresets_Label";
-            this.MixedPresetsMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MixedPresetsMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MixedPresetsMin.ForeColor = System.Drawing.Color.LightGray;
             this.MixedPresetsMin.Increment = new decimal(new int[] {
             5,
@@ -452,7 +452,7 @@ namespace ElraRo
             this.label142.Name = "label142";
             resources.ApplyResources(this.label139, "label139");
             this.label139.Name = "label139";
-            this.EquipMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.EquipMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.EquipMax.ForeColor = System.Drawing.Color.LightGray;
             this.EquipMax.Increment = new decimal(new int[] {
             5,
@@ -471,7 +471,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.MedicalMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MedicalMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MedicalMax.ForeColor = System.Drawing.Color.LightGray;
             this.MedicalMax.Increment = new decimal(new int[] {
             5,
@@ -490,7 +490,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.EquipMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.EquipMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.EquipMin.ForeColor = System.Drawing.Color.LightGray;
             this.EquipMin.Increment = new decimal(new int[] {
             5,
@@ -511,7 +511,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.Medical_Label, "Medical_Label");
             this.Medical_Label.Name = "Medical_Label";
-            this.MedicalMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MedicalMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MedicalMin.ForeColor = System.Drawing.Color.LightGray;
             this.MedicalMin.Increment = new decimal(new int[] {
             5,
@@ -532,7 +532,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.Equip_Label, "Equip_Label");
             this.Equip_Label.Name = "Equip_Label";
-            this.BarterMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.BarterMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.BarterMax.ForeColor = System.Drawing.Color.LightGray;
             this.BarterMax.Increment = new decimal(new int[] {
             5,
@@ -551,7 +551,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.MixedMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MixedMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MixedMax.ForeColor = System.Drawing.Color.LightGray;
             this.MixedMax.Increment = new decimal(new int[] {
             5,
@@ -572,7 +572,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.AirdropsItems_Label, "AirdropsItems_Label");
             this.AirdropsItems_Label.Name = "AirdropsItems_Label";
-            this.BarterMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.BarterMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.BarterMin.ForeColor = System.Drawing.Color.LightGray;
             this.BarterMin.Increment = new decimal(new int[] {
             5,
@@ -593,7 +593,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.Mixed_Label, "Mixed_Label");
             this.Mixed_Label.Name = "Mixed_Label";
-            this.MixedMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MixedMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MixedMin.ForeColor = System.Drawing.Color.LightGray;
             this.MixedMin.Increment = new decimal(new int[] {
             5,
@@ -612,7 +612,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.Streets_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Streets_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Streets_air.ForeColor = System.Drawing.Color.LightGray;
             this.Streets_air.Increment = new decimal(new int[] {
             5,
@@ -626,7 +626,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.AirtimeMin.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.AirtimeMin.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.AirtimeMin.ForeColor = System.Drawing.Color.LightGray;
             this.AirtimeMin.Increment = new decimal(new int[] {
             5,
@@ -640,7 +640,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.AirtimeMax.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.AirtimeMax.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.AirtimeMax.ForeColor = System.Drawing.Color.LightGray;
             this.AirtimeMax.Increment = new decimal(new int[] {
             5,
@@ -661,7 +661,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label55, "label55");
             this.label55.Name = "label55";
-            this.Lighthouse_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Lighthouse_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Lighthouse_air.ForeColor = System.Drawing.Color.LightGray;
             this.Lighthouse_air.Increment = new decimal(new int[] {
             5,
@@ -675,7 +675,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.Bigmap_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Bigmap_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Bigmap_air.ForeColor = System.Drawing.Color.LightGray;
             this.Bigmap_air.Increment = new decimal(new int[] {
             5,
@@ -689,7 +689,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.Interchange_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Interchange_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Interchange_air.ForeColor = System.Drawing.Color.LightGray;
             this.Interchange_air.Increment = new decimal(new int[] {
             5,
@@ -703,7 +703,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.Shoreline_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Shoreline_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Shoreline_air.ForeColor = System.Drawing.Color.LightGray;
             this.Shoreline_air.Increment = new decimal(new int[] {
             5,
@@ -717,7 +717,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.Reserve_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Reserve_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Reserve_air.ForeColor = System.Drawing.Color.LightGray;
             this.Reserve_air.Increment = new decimal(new int[] {
             5,
@@ -731,7 +731,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.Woods_air.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Woods_air.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Woods_air.ForeColor = System.Drawing.Color.LightGray;
             this.Woods_air.Increment = new decimal(new int[] {
             5,
@@ -752,7 +752,7 @@ namespace ElraRo
             resources.ApplyResources(this.AirChance_Label, "AirChance_Label");
             this.AirChance_Label.Name = "AirChance_Label";
             resources.ApplyResources(this.Player, "Player");
-            this.Player.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+            this.Player.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
             this.Player.Controls.Add(this.CharXP);
             this.Player.Controls.Add(this.RaidMult);
             this.Player.Controls.Add(this.EnergyHydrationTab);
@@ -792,7 +792,7 @@ namespace ElraRo
             this.CharXP.ForeColor = System.Drawing.Color.White;
             this.CharXP.Name = "CharXP";
             this.CharXP.TabStop = false;
-            this.ScavKill.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.ScavKill.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.ScavKill.ForeColor = System.Drawing.Color.LightGray;
             this.ScavKill.Increment = new decimal(new int[] {
             20,
@@ -818,7 +818,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.ScavKill_Label, "ScavKill_Label");
             this.ScavKill_Label.Name = "ScavKill_Label";
-            this.ScavHMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.ScavHMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.ScavHMult.DecimalPlaces = 1;
             this.ScavHMult.ForeColor = System.Drawing.Color.LightGray;
             this.ScavHMult.Increment = new decimal(new int[] {
@@ -840,7 +840,7 @@ namespace ElraRo
             65536});
             resources.ApplyResources(this.ScavHMult_Label, "ScavHMult_Label");
             this.ScavHMult_Label.Name = "ScavHMult_Label";
-            this.PMCKill.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.PMCKill.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.PMCKill.ForeColor = System.Drawing.Color.LightGray;
             this.PMCKill.Increment = new decimal(new int[] {
             20,
@@ -868,7 +868,7 @@ namespace ElraRo
             this.PMCKill_Label.Name = "PMCKill_Label";
             resources.ApplyResources(this.PMCHMult_Label, "PMCHMult_Label");
             this.PMCHMult_Label.Name = "PMCHMult_Label";
-            this.PMCHMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.PMCHMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.PMCHMult.DecimalPlaces = 1;
             this.PMCHMult.ForeColor = System.Drawing.Color.LightGray;
             this.PMCHMult.Increment = new decimal(new int[] {
@@ -900,7 +900,7 @@ namespace ElraRo
             this.RaidMult.ForeColor = System.Drawing.Color.White;
             this.RaidMult.Name = "RaidMult";
             this.RaidMult.TabStop = false;
-            this.MIA.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MIA.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MIA.DecimalPlaces = 1;
             this.MIA.ForeColor = System.Drawing.Color.LightGray;
             this.MIA.Increment = new decimal(new int[] {
@@ -922,7 +922,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label151, "label151");
             this.label151.Name = "label151";
-            this.Runner.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Runner.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Runner.DecimalPlaces = 1;
             this.Runner.ForeColor = System.Drawing.Color.LightGray;
             this.Runner.Increment = new decimal(new int[] {
@@ -944,7 +944,7 @@ namespace ElraRo
             65536});
             resources.ApplyResources(this.label153, "label153");
             this.label153.Name = "label153";
-            this.Survived.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Survived.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Survived.DecimalPlaces = 1;
             this.Survived.ForeColor = System.Drawing.Color.LightGray;
             this.Survived.Increment = new decimal(new int[] {
@@ -968,7 +968,7 @@ namespace ElraRo
             this.label154.Name = "label154";
             resources.ApplyResources(this.label152, "label152");
             this.label152.Name = "label152";
-            this.Killed.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Killed.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Killed.DecimalPlaces = 1;
             this.Killed.ForeColor = System.Drawing.Color.LightGray;
             this.Killed.Increment = new decimal(new int[] {
@@ -1000,7 +1000,7 @@ namespace ElraRo
             this.label122.Name = "label122";
             resources.ApplyResources(this.label171, "label171");
             this.label171.Name = "label171";
-            this.MaxHydration.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MaxHydration.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MaxHydration.ForeColor = System.Drawing.Color.LightGray;
             this.MaxHydration.Increment = new decimal(new int[] {
             10,
@@ -1024,7 +1024,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.MaxEnergy.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MaxEnergy.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MaxEnergy.ForeColor = System.Drawing.Color.LightGray;
             this.MaxEnergy.Increment = new decimal(new int[] {
             10,
@@ -1074,7 +1074,7 @@ namespace ElraRo
             this.Skills.Name = "Skills";
             this.Skills.TabStop = false;
             resources.ApplyResources(this.Raids, "Raids");
-            this.Raids.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+            this.Raids.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
             this.Raids.Controls.Add(this.WaveMult);
             this.Raids.Controls.Add(this.RaidTime);
             this.Raids.Controls.Add(this.RaidTime_Label);
@@ -1104,7 +1104,7 @@ namespace ElraRo
             this.WaveMult.ForeColor = System.Drawing.Color.White;
             this.WaveMult.Name = "WaveMult";
             this.WaveMult.TabStop = false;
-            this.Low.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Low.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Low.DecimalPlaces = 1;
             this.Low.ForeColor = System.Drawing.Color.LightGray;
             this.Low.Increment = new decimal(new int[] {
@@ -1131,7 +1131,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.Low_Label, "Low_Label");
             this.Low_Label.Name = "Low_Label";
-            this.Horde.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Horde.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Horde.DecimalPlaces = 1;
             this.Horde.ForeColor = System.Drawing.Color.LightGray;
             this.Horde.Increment = new decimal(new int[] {
@@ -1158,7 +1158,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label36, "label36");
             this.label36.Name = "label36";
-            this.High.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.High.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.High.DecimalPlaces = 1;
             this.High.ForeColor = System.Drawing.Color.LightGray;
             this.High.Increment = new decimal(new int[] {
@@ -1187,7 +1187,7 @@ namespace ElraRo
             this.label43.Name = "label43";
             resources.ApplyResources(this.Medium_Label, "Medium_Label");
             this.Medium_Label.Name = "Medium_Label";
-            this.Medium.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Medium.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Medium.DecimalPlaces = 1;
             this.Medium.ForeColor = System.Drawing.Color.LightGray;
             this.Medium.Increment = new decimal(new int[] {
@@ -1212,7 +1212,7 @@ namespace ElraRo
             0,
             0,
             65536});
-            this.RaidTime.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.RaidTime.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.RaidTime, "RaidTime");
             this.RaidTime.ForeColor = System.Drawing.Color.LightGray;
             this.RaidTime.Increment = new decimal(new int[] {
@@ -1273,7 +1273,7 @@ namespace ElraRo
             this.Exfils.ForeColor = System.Drawing.Color.White;
             this.Exfils.Name = "Exfils";
             this.Exfils.TabStop = false;
-            this.CoopPaidStreets.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CoopPaidStreets.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.CoopPaidStreets, "CoopPaidStreets");
             this.CoopPaidStreets.ForeColor = System.Drawing.Color.LightGray;
             this.CoopPaidStreets.Increment = new decimal(new int[] {
@@ -1294,7 +1294,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label32, "label32");
             this.label32.Name = "label32";
-            this.CoopPaidLighthouse.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CoopPaidLighthouse.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.CoopPaidLighthouse, "CoopPaidLighthouse");
             this.CoopPaidLighthouse.ForeColor = System.Drawing.Color.LightGray;
             this.CoopPaidLighthouse.Increment = new decimal(new int[] {
@@ -1315,7 +1315,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label91, "label91");
             this.label91.Name = "label91";
-            this.CarLighthouse.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CarLighthouse.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.CarLighthouse.ForeColor = System.Drawing.Color.LightGray;
             this.CarLighthouse.Increment = new decimal(new int[] {
             5000,
@@ -1336,7 +1336,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label77, "label77");
             this.label77.Name = "label77";
-            this.CarExtractTime.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CarExtractTime.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.CarExtractTime.ForeColor = System.Drawing.Color.LightGray;
             this.CarExtractTime.Increment = new decimal(new int[] {
             5,
@@ -1374,7 +1374,7 @@ namespace ElraRo
             this.CoopPaid.CheckedChanged += new System.EventHandler(this.CoopPaid_CheckedChanged);
             resources.ApplyResources(this.label69, "label69");
             this.label69.Name = "label69";
-            this.CoopPaidInterchange.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CoopPaidInterchange.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.CoopPaidInterchange, "CoopPaidInterchange");
             this.CoopPaidInterchange.ForeColor = System.Drawing.Color.LightGray;
             this.CoopPaidInterchange.Increment = new decimal(new int[] {
@@ -1395,7 +1395,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label70, "label70");
             this.label70.Name = "label70";
-            this.CoopPaidWoods.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CoopPaidWoods.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.CoopPaidWoods, "CoopPaidWoods");
             this.CoopPaidWoods.ForeColor = System.Drawing.Color.LightGray;
             this.CoopPaidWoods.Increment = new decimal(new int[] {
@@ -1416,7 +1416,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label71, "label71");
             this.label71.Name = "label71";
-            this.CoopPaidReserve.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CoopPaidReserve.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.CoopPaidReserve, "CoopPaidReserve");
             this.CoopPaidReserve.ForeColor = System.Drawing.Color.LightGray;
             this.CoopPaidReserve.Increment = new decimal(new int[] {
@@ -1447,7 +1447,7 @@ namespace ElraRo
             this.FreeCoop.ForeColor = System.Drawing.Color.White;
             this.FreeCoop.Name = "FreeCoop";
             this.FreeCoop.UseVisualStyleBackColor = true;
-            this.CarInterchange.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CarInterchange.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.CarInterchange.ForeColor = System.Drawing.Color.LightGray;
             this.CarInterchange.Increment = new decimal(new int[] {
             5000,
@@ -1468,7 +1468,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label63, "label63");
             this.label63.Name = "label63";
-            this.CarWoods.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CarWoods.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.CarWoods.ForeColor = System.Drawing.Color.LightGray;
             this.CarWoods.Increment = new decimal(new int[] {
             5000,
@@ -1489,7 +1489,7 @@ namespace ElraRo
             0});
             resources.ApplyResources(this.label65, "label65");
             this.label65.Name = "label65";
-            this.CarStreets.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CarStreets.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.CarStreets.ForeColor = System.Drawing.Color.LightGray;
             this.CarStreets.Increment = new decimal(new int[] {
             5000,
@@ -1512,7 +1512,7 @@ namespace ElraRo
             this.label66.Name = "label66";
             resources.ApplyResources(this.label67, "label67");
             this.label67.Name = "label67";
-            this.CarCustoms.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CarCustoms.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.CarCustoms.ForeColor = System.Drawing.Color.LightGray;
             this.CarCustoms.Increment = new decimal(new int[] {
             5000,
@@ -1535,7 +1535,7 @@ namespace ElraRo
             this.NoRunThrough.ForeColor = System.Drawing.Color.White;
             this.NoRunThrough.Name = "NoRunThrough";
             this.NoRunThrough.UseVisualStyleBackColor = true;
-            this.Timeacceleration.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Timeacceleration.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.Timeacceleration, "Timeacceleration");
             this.Timeacceleration.ForeColor = System.Drawing.Color.LightGray;
             this.Timeacceleration.Increment = new decimal(new int[] {
@@ -1555,7 +1555,7 @@ namespace ElraRo
             0,
             0});
             resources.ApplyResources(this.Fleamarket, "Fleamarket");
-            this.Fleamarket.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+            this.Fleamarket.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
             this.Fleamarket.Controls.Add(this.FleaFIR);
             this.Fleamarket.Controls.Add(this.EventOffers);
             this.Fleamarket.Controls.Add(this.SellOffers);
@@ -1588,7 +1588,7 @@ namespace ElraRo
             this.SellOffers.TabStop = false;
             resources.ApplyResources(this.label187, "label187");
             this.label187.Name = "label187";
-            this.SellOffersAmount.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.SellOffersAmount.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.SellOffersAmount.ForeColor = System.Drawing.Color.LightGray;
             this.SellOffersAmount.Increment = new decimal(new int[] {
             5,
@@ -1633,7 +1633,7 @@ namespace ElraRo
             this.label49.Name = "label49";
             resources.ApplyResources(this.label84, "label84");
             this.label84.Name = "label84";
-            this.FleaFood_Min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.FleaFood_Min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.FleaFood_Min.ForeColor = System.Drawing.Color.LightGray;
             this.FleaFood_Min.Increment = new decimal(new int[] {
             5,
@@ -1647,7 +1647,7 @@ namespace ElraRo
             0,
             0,
             0});
-            this.FleaArmor_Min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.FleaArmor_Min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
         }
     }
 }

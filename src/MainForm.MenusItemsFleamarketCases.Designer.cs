@@ -20,7 +20,7 @@ namespace ElraRo
             //
             // EmuTarkovDiscordToolStripMenuItem1
             //
-            this.EmuTarkovDiscordToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.EmuTarkovDiscordToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.EmuTarkovDiscordToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem1,
             this.toolStripMenuItem2,
@@ -35,7 +35,7 @@ namespace ElraRo
             //
             // toolStripMenuItem1
             //
-            this.toolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.toolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.toolStripMenuItem1.ForeColor = System.Drawing.Color.White;
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             resources.ApplyResources(this.toolStripMenuItem1, "toolStripMenuItem1");
@@ -43,7 +43,7 @@ namespace ElraRo
             //
             // toolStripMenuItem2
             //
-            this.toolStripMenuItem2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.toolStripMenuItem2.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.toolStripMenuItem2.ForeColor = System.Drawing.Color.White;
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             resources.ApplyResources(this.toolStripMenuItem2, "toolStripMenuItem2");
@@ -51,7 +51,7 @@ namespace ElraRo
             //
             // toolStripMenuItem3
             //
-            this.toolStripMenuItem3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.toolStripMenuItem3.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.toolStripMenuItem3.ForeColor = System.Drawing.Color.White;
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             resources.ApplyResources(this.toolStripMenuItem3, "toolStripMenuItem3");
@@ -59,7 +59,7 @@ namespace ElraRo
             //
             // itemsIDFinderToolStripMenuItem
             //
-            this.itemsIDFinderToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.itemsIDFinderToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.itemsIDFinderToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.itemsIDFinderToolStripMenuItem.Name = "itemsIDFinderToolStripMenuItem";
             resources.ApplyResources(this.itemsIDFinderToolStripMenuItem, "itemsIDFinderToolStripMenuItem");
@@ -67,7 +67,7 @@ namespace ElraRo
             //
             // modsWebpageToolStripMenuItem
             //
-            this.modsWebpageToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.modsWebpageToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.modsWebpageToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.modsWebpageToolStripMenuItem.Name = "modsWebpageToolStripMenuItem";
             resources.ApplyResources(this.modsWebpageToolStripMenuItem, "modsWebpageToolStripMenuItem");
@@ -75,7 +75,7 @@ namespace ElraRo
             //
             // kofiDonationLinkToolStripMenuItem
             //
-            this.kofiDonationLinkToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.kofiDonationLinkToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.kofiDonationLinkToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.kofiDonationLinkToolStripMenuItem.Name = "kofiDonationLinkToolStripMenuItem";
             resources.ApplyResources(this.kofiDonationLinkToolStripMenuItem, "kofiDonationLinkToolStripMenuItem");
@@ -83,7 +83,7 @@ namespace ElraRo
             //
             // AboutTheProgramToolStripMenuItem
             //
-            this.AboutTheProgramToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.AboutTheProgramToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.AboutTheProgramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aboutToolStripMenuItem,
             this.thanksToToolStripMenuItem,
@@ -94,7 +94,7 @@ namespace ElraRo
             //
             // aboutToolStripMenuItem
             //
-            this.aboutToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.aboutToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.aboutToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             resources.ApplyResources(this.aboutToolStripMenuItem, "aboutToolStripMenuItem");
@@ -102,7 +102,7 @@ namespace ElraRo
             //
             // thanksToToolStripMenuItem
             //
-            this.thanksToToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.thanksToToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.thanksToToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.thanksToToolStripMenuItem.Name = "thanksToToolStripMenuItem";
             resources.ApplyResources(this.thanksToToolStripMenuItem, "thanksToToolStripMenuItem");
@@ -110,7 +110,7 @@ namespace ElraRo
             //
             // licenseInfoToolStripMenuItem1
             //
-            this.licenseInfoToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.licenseInfoToolStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.licenseInfoToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
             this.licenseInfoToolStripMenuItem1.Name = "licenseInfoToolStripMenuItem1";
             resources.ApplyResources(this.licenseInfoToolStripMenuItem1, "licenseInfoToolStripMenuItem1");
@@ -127,7 +127,7 @@ namespace ElraRo
             //
             // englishToolStripMenuItem
             //
-            this.englishToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.englishToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.englishToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.englishToolStripMenuItem.Name = "englishToolStripMenuItem";
             resources.ApplyResources(this.englishToolStripMenuItem, "englishToolStripMenuItem");
@@ -135,7 +135,7 @@ namespace ElraRo
             //
             // russianToolStripMenuItem
             //
-            this.russianToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+            this.russianToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
             this.russianToolStripMenuItem.ForeColor = System.Drawing.Color.White;
             this.russianToolStripMenuItem.Name = "russianToolStripMenuItem";
             resources.ApplyResources(this.russianToolStripMenuItem, "russianToolStripMenuItem");
@@ -144,7 +144,7 @@ namespace ElraRo
             // Presets
             //
             resources.ApplyResources(this.Presets, "Presets");
-            this.Presets.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Presets.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Presets.ForeColor = System.Drawing.Color.White;
             this.Presets.FormattingEnabled = true;
             this.Presets.Name = "Presets";
@@ -152,7 +152,7 @@ namespace ElraRo
             // Save_Button
             //
             resources.ApplyResources(this.Save_Button, "Save_Button");
-            this.Save_Button.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+            this.Save_Button.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
             this.Save_Button.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Save_Button.ForeColor = System.Drawing.Color.White;
             this.Save_Button.Name = "Save_Button";
@@ -162,7 +162,7 @@ namespace ElraRo
             // Load_Button
             //
             resources.ApplyResources(this.Load_Button, "Load_Button");
-            this.Load_Button.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+            this.Load_Button.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
             this.Load_Button.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Load_Button.ForeColor = System.Drawing.Color.White;
             this.Load_Button.Name = "Load_Button";
@@ -183,7 +183,7 @@ namespace ElraRo
             //
             // MisfireChance
             //
-            this.MisfireChance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MisfireChance.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MisfireChance.DecimalPlaces = 2;
             resources.ApplyResources(this.MisfireChance, "MisfireChance");
             this.MisfireChance.ForeColor = System.Drawing.Color.LightGray;
@@ -199,7 +199,7 @@ namespace ElraRo
             //
             // Examples
             //
-            this.Examples.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Examples.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Examples.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Examples, "Examples");
             this.Examples.Name = "Examples";
@@ -208,7 +208,7 @@ namespace ElraRo
             //
             // MalfunctChanceMult
             //
-            this.MalfunctChanceMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MalfunctChanceMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MalfunctChanceMult.DecimalPlaces = 2;
             resources.ApplyResources(this.MalfunctChanceMult, "MalfunctChanceMult");
             this.MalfunctChanceMult.ForeColor = System.Drawing.Color.LightGray;
@@ -224,7 +224,7 @@ namespace ElraRo
             //
             // ItemPriceMult
             //
-            this.ItemPriceMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.ItemPriceMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.ItemPriceMult.DecimalPlaces = 2;
             resources.ApplyResources(this.ItemPriceMult, "ItemPriceMult");
             this.ItemPriceMult.ForeColor = System.Drawing.Color.LightGray;
@@ -241,7 +241,7 @@ namespace ElraRo
             //
             // AmmoLoadSpeed
             //
-            this.AmmoLoadSpeed.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.AmmoLoadSpeed.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.AmmoLoadSpeed.DecimalPlaces = 2;
             resources.ApplyResources(this.AmmoLoadSpeed, "AmmoLoadSpeed");
             this.AmmoLoadSpeed.ForeColor = System.Drawing.Color.LightGray;
@@ -282,7 +282,7 @@ namespace ElraRo
             //
             // MarksmanRound
             //
-            this.MarksmanRound.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MarksmanRound.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MarksmanRound.ForeColor = System.Drawing.Color.LightGray;
             this.MarksmanRound.Increment = new decimal(new int[] { 20, 0, 0, 0 });
             resources.ApplyResources(this.MarksmanRound, "MarksmanRound");
@@ -299,7 +299,7 @@ namespace ElraRo
             //
             // RifleRound
             //
-            this.RifleRound.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.RifleRound.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.RifleRound.ForeColor = System.Drawing.Color.LightGray;
             this.RifleRound.Increment = new decimal(new int[] { 30, 0, 0, 0 });
             resources.ApplyResources(this.RifleRound, "RifleRound");
@@ -316,7 +316,7 @@ namespace ElraRo
             //
             // ShotgunRound
             //
-            this.ShotgunRound.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.ShotgunRound.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.ShotgunRound.ForeColor = System.Drawing.Color.LightGray;
             this.ShotgunRound.Increment = new decimal(new int[] { 10, 0, 0, 0 });
             resources.ApplyResources(this.ShotgunRound, "ShotgunRound");
@@ -333,7 +333,7 @@ namespace ElraRo
             //
             // PistolRound
             //
-            this.PistolRound.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.PistolRound.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.PistolRound.ForeColor = System.Drawing.Color.LightGray;
             this.PistolRound.Increment = new decimal(new int[] { 25, 0, 0, 0 });
             resources.ApplyResources(this.PistolRound, "PistolRound");
@@ -365,7 +365,7 @@ namespace ElraRo
             //
             // IDBox
             //
-            this.IDBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.IDBox.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.IDBox.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.IDBox, "IDBox");
             this.IDBox.Name = "IDBox";
@@ -405,7 +405,7 @@ namespace ElraRo
             //
             // ExamineExp
             //
-            this.ExamineExp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.ExamineExp.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.ExamineExp.DecimalPlaces = 2;
             resources.ApplyResources(this.ExamineExp, "ExamineExp");
             this.ExamineExp.ForeColor = System.Drawing.Color.LightGray;
@@ -416,7 +416,7 @@ namespace ElraRo
             //
             // LootExp
             //
-            this.LootExp.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.LootExp.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.LootExp.DecimalPlaces = 2;
             resources.ApplyResources(this.LootExp, "LootExp");
             this.LootExp.ForeColor = System.Drawing.Color.LightGray;
@@ -433,7 +433,7 @@ namespace ElraRo
             //
             // CashStack
             //
-            this.CashStack.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.CashStack.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             resources.ApplyResources(this.CashStack, "CashStack");
             this.CashStack.ForeColor = System.Drawing.Color.LightGray;
             this.CashStack.Increment = new decimal(new int[] { 100000, 0, 0, 0 });
@@ -450,7 +450,7 @@ namespace ElraRo
             //
             // WeightChanger
             //
-            this.WeightChanger.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.WeightChanger.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.WeightChanger.DecimalPlaces = 2;
             resources.ApplyResources(this.WeightChanger, "WeightChanger");
             this.WeightChanger.ForeColor = System.Drawing.Color.LightGray;
@@ -543,7 +543,7 @@ namespace ElraRo
             //
             // ExpireThreshold
             //
-            this.ExpireThreshold.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.ExpireThreshold.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.ExpireThreshold.ForeColor = System.Drawing.Color.LightGray;
             this.ExpireThreshold.Increment = new decimal(new int[] { 50, 0, 0, 0 });
             resources.ApplyResources(this.ExpireThreshold, "ExpireThreshold");
@@ -553,7 +553,7 @@ namespace ElraRo
             //
             // Stack_min
             //
-            this.Stack_min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Stack_min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Stack_min.ForeColor = System.Drawing.Color.LightGray;
             this.Stack_min.Increment = new decimal(new int[] { 10, 0, 0, 0 });
             resources.ApplyResources(this.Stack_min, "Stack_min");
@@ -562,7 +562,7 @@ namespace ElraRo
             //
             // PerOffer_min
             //
-            this.PerOffer_min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.PerOffer_min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.PerOffer_min.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.PerOffer_min, "PerOffer_min");
             this.PerOffer_min.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
@@ -572,7 +572,7 @@ namespace ElraRo
             //
             // Stack_max
             //
-            this.Stack_max.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Stack_max.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Stack_max.ForeColor = System.Drawing.Color.LightGray;
             this.Stack_max.Increment = new decimal(new int[] { 50, 0, 0, 0 });
             resources.ApplyResources(this.Stack_max, "Stack_max");
@@ -582,7 +582,7 @@ namespace ElraRo
             //
             // PerOffer_max
             //
-            this.PerOffer_max.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.PerOffer_max.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.PerOffer_max.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.PerOffer_max, "PerOffer_max");
             this.PerOffer_max.Maximum = new decimal(new int[] { 90, 0, 0, 0 });
@@ -612,7 +612,7 @@ namespace ElraRo
             //
             // Eurooffers
             //
-            this.Eurooffers.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Eurooffers.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Eurooffers.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Eurooffers, "Eurooffers");
             this.Eurooffers.Name = "Eurooffers";
@@ -620,7 +620,7 @@ namespace ElraRo
             //
             // Dollaroffers
             //
-            this.Dollaroffers.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Dollaroffers.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Dollaroffers.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Dollaroffers, "Dollaroffers");
             this.Dollaroffers.Name = "Dollaroffers";
@@ -628,7 +628,7 @@ namespace ElraRo
             //
             // Roubleoffers
             //
-            this.Roubleoffers.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Roubleoffers.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Roubleoffers.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Roubleoffers, "Roubleoffers");
             this.Roubleoffers.Name = "Roubleoffers";
@@ -661,7 +661,7 @@ namespace ElraRo
             //
             // NonStack_min
             //
-            this.NonStack_min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.NonStack_min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.NonStack_min.ForeColor = System.Drawing.Color.LightGray;
             this.NonStack_min.Increment = new decimal(new int[] { 5, 0, 0, 0 });
             resources.ApplyResources(this.NonStack_min, "NonStack_min");
@@ -671,7 +671,7 @@ namespace ElraRo
             //
             // Time_min
             //
-            this.Time_min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Time_min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Time_min.ForeColor = System.Drawing.Color.LightGray;
             this.Time_min.Increment = new decimal(new int[] { 3, 0, 0, 0 });
             resources.ApplyResources(this.Time_min, "Time_min");
@@ -682,7 +682,7 @@ namespace ElraRo
             //
             // Price_min
             //
-            this.Price_min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Price_min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Price_min.DecimalPlaces = 2;
             this.Price_min.ForeColor = System.Drawing.Color.LightGray;
             this.Price_min.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
@@ -693,7 +693,7 @@ namespace ElraRo
             //
             // NonStack_max
             //
-            this.NonStack_max.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.NonStack_max.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.NonStack_max.ForeColor = System.Drawing.Color.LightGray;
             this.NonStack_max.Increment = new decimal(new int[] { 5, 0, 0, 0 });
             resources.ApplyResources(this.NonStack_max, "NonStack_max");
@@ -703,7 +703,7 @@ namespace ElraRo
             //
             // Time_max
             //
-            this.Time_max.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Time_max.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Time_max.ForeColor = System.Drawing.Color.LightGray;
             this.Time_max.Increment = new decimal(new int[] { 3, 0, 0, 0 });
             resources.ApplyResources(this.Time_max, "Time_max");
@@ -714,7 +714,7 @@ namespace ElraRo
             //
             // Price_max
             //
-            this.Price_max.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Price_max.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Price_max.DecimalPlaces = 2;
             this.Price_max.ForeColor = System.Drawing.Color.LightGray;
             this.Price_max.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
@@ -771,7 +771,7 @@ namespace ElraRo
             //
             // Tradeoffer_max
             //
-            this.Tradeoffer_max.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Tradeoffer_max.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Tradeoffer_max.DecimalPlaces = 1;
             this.Tradeoffer_max.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Tradeoffer_max, "Tradeoffer_max");
@@ -800,7 +800,7 @@ namespace ElraRo
             //
             // Rep_loss
             //
-            this.Rep_loss.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Rep_loss.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Rep_loss.DecimalPlaces = 7;
             this.Rep_loss.ForeColor = System.Drawing.Color.LightGray;
             this.Rep_loss.Increment = new decimal(new int[] { 1, 0, 0, 524288 });
@@ -816,7 +816,7 @@ namespace ElraRo
             //
             // Rep_gain
             //
-            this.Rep_gain.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Rep_gain.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Rep_gain.DecimalPlaces = 7;
             this.Rep_gain.ForeColor = System.Drawing.Color.LightGray;
             this.Rep_gain.Increment = new decimal(new int[] { 1, 0, 0, 524288 });
@@ -847,7 +847,7 @@ namespace ElraRo
             //
             // Tradeoffer_min
             //
-            this.Tradeoffer_min.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Tradeoffer_min.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Tradeoffer_min.DecimalPlaces = 1;
             this.Tradeoffer_min.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Tradeoffer_min, "Tradeoffer_min");
@@ -855,7 +855,7 @@ namespace ElraRo
             //
             // Tradeoffer_avg
             //
-            this.Tradeoffer_avg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Tradeoffer_avg.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Tradeoffer_avg.DecimalPlaces = 1;
             this.Tradeoffer_avg.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.Tradeoffer_avg, "Tradeoffer_avg");
@@ -864,7 +864,7 @@ namespace ElraRo
             //
             // Sell_underprice
             //
-            this.Sell_underprice.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Sell_underprice.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Sell_underprice.DecimalPlaces = 2;
             this.Sell_underprice.ForeColor = System.Drawing.Color.LightGray;
             this.Sell_underprice.Increment = new decimal(new int[] { 25, 0, 0, 131072 });
@@ -874,7 +874,7 @@ namespace ElraRo
             //
             // Sell_overprice
             //
-            this.Sell_overprice.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Sell_overprice.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Sell_overprice.DecimalPlaces = 2;
             this.Sell_overprice.ForeColor = System.Drawing.Color.LightGray;
             this.Sell_overprice.Increment = new decimal(new int[] { 25, 0, 0, 131072 });
@@ -885,7 +885,7 @@ namespace ElraRo
             //
             // Sell_chance
             //
-            this.Sell_chance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.Sell_chance.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.Sell_chance.ForeColor = System.Drawing.Color.LightGray;
             this.Sell_chance.Increment = new decimal(new int[] { 5, 0, 0, 0 });
             resources.ApplyResources(this.Sell_chance, "Sell_chance");
@@ -1072,7 +1072,7 @@ namespace ElraRo
             //
             // GkeychainHSize
             //
-            this.GkeychainHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.GkeychainHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.GkeychainHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.GkeychainHSize, "GkeychainHSize");
             this.GkeychainHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1082,7 +1082,7 @@ namespace ElraRo
             //
             // GKeychainVSize
             //
-            this.GKeychainVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.GKeychainVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.GKeychainVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.GKeychainVSize, "GKeychainVSize");
             this.GKeychainVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1230,7 +1230,7 @@ namespace ElraRo
             //
             // KeycardHolderCaseHSize
             //
-            this.KeycardHolderCaseHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.KeycardHolderCaseHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.KeycardHolderCaseHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.KeycardHolderCaseHSize, "KeycardHolderCaseHSize");
             this.KeycardHolderCaseHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1240,7 +1240,7 @@ namespace ElraRo
             //
             // KeycardHolderCaseVSize
             //
-            this.KeycardHolderCaseVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.KeycardHolderCaseVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.KeycardHolderCaseVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.KeycardHolderCaseVSize, "KeycardHolderCaseVSize");
             this.KeycardHolderCaseVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1256,7 +1256,7 @@ namespace ElraRo
             //
             // InjectorCaseHSize
             //
-            this.InjectorCaseHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.InjectorCaseHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.InjectorCaseHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.InjectorCaseHSize, "InjectorCaseHSize");
             this.InjectorCaseHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1266,7 +1266,7 @@ namespace ElraRo
             //
             // InjectorCaseVSize
             //
-            this.InjectorCaseVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.InjectorCaseVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.InjectorCaseVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.InjectorCaseVSize, "InjectorCaseVSize");
             this.InjectorCaseVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1288,7 +1288,7 @@ namespace ElraRo
             //
             // WeaponCaseVSize
             //
-            this.WeaponCaseVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.WeaponCaseVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.WeaponCaseVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.WeaponCaseVSize, "WeaponCaseVSize");
             this.WeaponCaseVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1298,7 +1298,7 @@ namespace ElraRo
             //
             // WeaponCaseHSize
             //
-            this.WeaponCaseHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.WeaponCaseHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.WeaponCaseHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.WeaponCaseHSize, "WeaponCaseHSize");
             this.WeaponCaseHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1308,7 +1308,7 @@ namespace ElraRo
             //
             // HolodilnickHSize
             //
-            this.HolodilnickHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.HolodilnickHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.HolodilnickHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.HolodilnickHSize, "HolodilnickHSize");
             this.HolodilnickHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1318,7 +1318,7 @@ namespace ElraRo
             //
             // HolodilnickVSize
             //
-            this.HolodilnickVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.HolodilnickVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.HolodilnickVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.HolodilnickVSize, "HolodilnickVSize");
             this.HolodilnickVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1334,7 +1334,7 @@ namespace ElraRo
             //
             // SiccCaseHSize
             //
-            this.SiccCaseHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.SiccCaseHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.SiccCaseHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.SiccCaseHSize, "SiccCaseHSize");
             this.SiccCaseHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1344,7 +1344,7 @@ namespace ElraRo
             //
             // SiccCaseVSize
             //
-            this.SiccCaseVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.SiccCaseVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.SiccCaseVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.SiccCaseVSize, "SiccCaseVSize");
             this.SiccCaseVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1360,7 +1360,7 @@ namespace ElraRo
             //
             // MoneyCaseVSize
             //
-            this.MoneyCaseVSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.MoneyCaseVSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.MoneyCaseVSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.MoneyCaseVSize, "MoneyCaseVSize");
             this.MoneyCaseVSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });
@@ -1382,7 +1382,7 @@ namespace ElraRo
             //
             // PistolCaseHSize
             //
-            this.PistolCaseHSize.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+            this.PistolCaseHSize.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
             this.PistolCaseHSize.ForeColor = System.Drawing.Color.LightGray;
             resources.ApplyResources(this.PistolCaseHSize, "PistolCaseHSize");
             this.PistolCaseHSize.Maximum = new decimal(new int[] { 30, 0, 0, 0 });

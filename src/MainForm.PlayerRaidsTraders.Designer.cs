@@ -23,7 +23,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.InterchangeLimit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.InterchangeLimit.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.InterchangeLimit.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.InterchangeLimit, "InterchangeLimit");
 			this.InterchangeLimit.Maximum = new decimal(new int[] {
@@ -37,7 +37,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.FactoryLimit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FactoryLimit.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FactoryLimit.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.FactoryLimit, "FactoryLimit");
 			this.FactoryLimit.Maximum = new decimal(new int[] {
@@ -51,7 +51,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.LaboratoryLimit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.LaboratoryLimit.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.LaboratoryLimit.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.LaboratoryLimit, "LaboratoryLimit");
 			this.LaboratoryLimit.Maximum = new decimal(new int[] {
@@ -65,7 +65,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.ShorelineLimit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.ShorelineLimit.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.ShorelineLimit.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.ShorelineLimit, "ShorelineLimit");
 			this.ShorelineLimit.Maximum = new decimal(new int[] {
@@ -79,7 +79,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.ReserveLimit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.ReserveLimit.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.ReserveLimit.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.ReserveLimit, "ReserveLimit");
 			this.ReserveLimit.Maximum = new decimal(new int[] {
@@ -93,7 +93,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.WoodsLimit.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.WoodsLimit.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.WoodsLimit.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.WoodsLimit, "WoodsLimit");
 			this.WoodsLimit.Maximum = new decimal(new int[] {
@@ -110,7 +110,7 @@ namespace ElraRo
 			resources.ApplyResources(this.label10, "label10");
 			this.label10.ForeColor = System.Drawing.Color.White;
 			this.label10.Name = "label10";
-			this.LighthouseSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.LighthouseSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.LighthouseSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.LighthouseSPZ, "LighthouseSPZ");
 			this.LighthouseSPZ.Maximum = new decimal(new int[] {
@@ -149,9 +149,9 @@ namespace ElraRo
 			this.label167.ForeColor = System.Drawing.Color.White;
 			this.label167.Name = "label167";
 			resources.ApplyResources(this.SPZ_Label, "SPZ_Label");
-			this.SPZ_Label.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+			this.SPZ_Label.ForeColor = System.Drawing.Color.FromArgb(128, 128, 255);
 			this.SPZ_Label.Name = "SPZ_Label";
-			this.CustomsSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.CustomsSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.CustomsSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.CustomsSPZ, "CustomsSPZ");
 			this.CustomsSPZ.Maximum = new decimal(new int[] {
@@ -165,7 +165,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.InterchangeSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.InterchangeSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.InterchangeSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.InterchangeSPZ, "InterchangeSPZ");
 			this.InterchangeSPZ.Maximum = new decimal(new int[] {
@@ -179,7 +179,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.FactoryDaySPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FactoryDaySPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FactoryDaySPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.FactoryDaySPZ, "FactoryDaySPZ");
 			this.FactoryDaySPZ.Maximum = new decimal(new int[] {
@@ -193,7 +193,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.LaboratorySPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.LaboratorySPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.LaboratorySPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.LaboratorySPZ, "LaboratorySPZ");
 			this.LaboratorySPZ.Maximum = new decimal(new int[] {
@@ -202,7 +202,7 @@ namespace ElraRo
             0,
             0});
 			this.LaboratorySPZ.Name = "LaboratorySPZ";
-			this.ShorelineSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.ShorelineSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.ShorelineSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.ShorelineSPZ, "ShorelineSPZ");
 			this.ShorelineSPZ.Maximum = new decimal(new int[] {
@@ -216,7 +216,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.ReserveSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.ReserveSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.ReserveSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.ReserveSPZ, "ReserveSPZ");
 			this.ReserveSPZ.Maximum = new decimal(new int[] {
@@ -230,7 +230,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.WoodsSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.WoodsSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.WoodsSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.WoodsSPZ, "WoodsSPZ");
 			this.WoodsSPZ.Maximum = new decimal(new int[] {
@@ -244,7 +244,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.FactoryNightSPZ.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FactoryNightSPZ.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FactoryNightSPZ.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.FactoryNightSPZ, "FactoryNightSPZ");
 			this.FactoryNightSPZ.Maximum = new decimal(new int[] {
@@ -270,13 +270,13 @@ namespace ElraRo
 			this.AddAllKeys.Name = "AddAllKeys";
 			this.AddAllKeys.UseVisualStyleBackColor = true;
 			resources.ApplyResources(this.AddAllContainers, "AddAllContainers");
-			this.AddAllContainers.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+			this.AddAllContainers.ForeColor = System.Drawing.Color.FromArgb(128, 128, 255);
 			this.AddAllContainers.Name = "AddAllContainers";
 			this.AddAllContainers.UseVisualStyleBackColor = true;
 			resources.ApplyResources(this.label8, "label8");
 			this.label8.ForeColor = System.Drawing.Color.White;
 			this.label8.Name = "label8";
-			this.UsecNameList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.UsecNameList.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.UsecNameList.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.UsecNameList.ForeColor = System.Drawing.Color.Black;
 			resources.ApplyResources(this.UsecNameList, "UsecNameList");
@@ -287,7 +287,7 @@ namespace ElraRo
 			this.UsecNamesEnable.Name = "UsecNamesEnable";
 			this.UsecNamesEnable.UseVisualStyleBackColor = true;
 			this.UsecNamesEnable.CheckedChanged += new System.EventHandler(this.UsecNamesEnable_CheckedChanged);
-			this.BearNameList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.BearNameList.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.BearNameList.ForeColor = System.Drawing.Color.Black;
 			resources.ApplyResources(this.BearNameList, "BearNameList");
 			this.BearNameList.Name = "BearNameList";
@@ -300,7 +300,7 @@ namespace ElraRo
 			resources.ApplyResources(this.PlayerMultipliers_Label, "PlayerMultipliers_Label");
 			this.PlayerMultipliers_Label.ForeColor = System.Drawing.Color.White;
 			this.PlayerMultipliers_Label.Name = "PlayerMultipliers_Label";
-			this.BlackStomach.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.BlackStomach.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			resources.ApplyResources(this.BlackStomach, "BlackStomach");
 			this.BlackStomach.ForeColor = System.Drawing.Color.LightGray;
 			this.BlackStomach.Maximum = new decimal(new int[] {
@@ -317,7 +317,7 @@ namespace ElraRo
 			resources.ApplyResources(this.EnergyLoss_Label, "EnergyLoss_Label");
 			this.EnergyLoss_Label.ForeColor = System.Drawing.Color.White;
 			this.EnergyLoss_Label.Name = "EnergyLoss_Label";
-			this.HydrationLoss.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.HydrationLoss.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.HydrationLoss.DecimalPlaces = 1;
 			resources.ApplyResources(this.HydrationLoss, "HydrationLoss");
 			this.HydrationLoss.ForeColor = System.Drawing.Color.LightGray;
@@ -342,7 +342,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.EnergyLoss.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.EnergyLoss.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.EnergyLoss.DecimalPlaces = 1;
 			resources.ApplyResources(this.EnergyLoss, "EnergyLoss");
 			this.EnergyLoss.ForeColor = System.Drawing.Color.LightGray;
@@ -584,7 +584,7 @@ namespace ElraRo
 			this.label39.Name = "label39";
 			resources.ApplyResources(this.label38, "label38");
 			this.label38.Name = "label38";
-			this.Health_blacked.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.Health_blacked.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.Health_blacked.DecimalPlaces = 2;
 			this.Health_blacked.ForeColor = System.Drawing.Color.LightGray;
 			this.Health_blacked.Increment = new decimal(new int[] {
@@ -604,7 +604,7 @@ namespace ElraRo
             0,
             0,
             65536});
-			this.Health_death.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.Health_death.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.Health_death.DecimalPlaces = 2;
 			this.Health_death.ForeColor = System.Drawing.Color.LightGray;
 			this.Health_death.Increment = new decimal(new int[] {
@@ -630,7 +630,7 @@ namespace ElraRo
 			resources.ApplyResources(this.SkillPointsBeforeFatigue_Label, "SkillPointsBeforeFatigue_Label");
 			this.SkillPointsBeforeFatigue_Label.ForeColor = System.Drawing.Color.White;
 			this.SkillPointsBeforeFatigue_Label.Name = "SkillPointsBeforeFatigue_Label";
-			this.SkillPointsBeforeFatigue.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillPointsBeforeFatigue.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillPointsBeforeFatigue.ForeColor = System.Drawing.Color.LightGray;
 			this.SkillPointsBeforeFatigue.Increment = new decimal(new int[] {
             25,
@@ -649,7 +649,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.SkillFatigueReset.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillFatigueReset.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillFatigueReset.ForeColor = System.Drawing.Color.LightGray;
 			this.SkillFatigueReset.Increment = new decimal(new int[] {
             60,
@@ -674,7 +674,7 @@ namespace ElraRo
 			resources.ApplyResources(this.SkillFreshEffectiveness_Label, "SkillFreshEffectiveness_Label");
 			this.SkillFreshEffectiveness_Label.ForeColor = System.Drawing.Color.White;
 			this.SkillFreshEffectiveness_Label.Name = "SkillFreshEffectiveness_Label";
-			this.SkillFreshEffect.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillFreshEffect.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillFreshEffect.DecimalPlaces = 1;
 			this.SkillFreshEffect.ForeColor = System.Drawing.Color.LightGray;
 			this.SkillFreshEffect.Increment = new decimal(new int[] {
@@ -694,7 +694,7 @@ namespace ElraRo
             0,
             0,
             65536});
-			this.SkillFPoints.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillFPoints.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillFPoints.ForeColor = System.Drawing.Color.LightGray;
 			this.SkillFPoints.Increment = new decimal(new int[] {
             5,
@@ -729,7 +729,7 @@ namespace ElraRo
 			resources.ApplyResources(this.SkillProgMult_Label, "SkillProgMult_Label");
 			this.SkillProgMult_Label.ForeColor = System.Drawing.Color.White;
 			this.SkillProgMult_Label.Name = "SkillProgMult_Label";
-			this.MaxStamina.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.MaxStamina.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			resources.ApplyResources(this.MaxStamina, "MaxStamina");
 			this.MaxStamina.ForeColor = System.Drawing.Color.LightGray;
 			this.MaxStamina.Increment = new decimal(new int[] {
@@ -748,7 +748,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.SkillMinEffect.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillMinEffect.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillMinEffect.DecimalPlaces = 5;
 			this.SkillMinEffect.ForeColor = System.Drawing.Color.LightGray;
 			this.SkillMinEffect.Increment = new decimal(new int[] {
@@ -768,7 +768,7 @@ namespace ElraRo
             0,
             0,
             262144});
-			this.SkillFatiguePerPoint.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillFatiguePerPoint.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillFatiguePerPoint.DecimalPlaces = 1;
 			this.SkillFatiguePerPoint.ForeColor = System.Drawing.Color.LightGray;
 			this.SkillFatiguePerPoint.Increment = new decimal(new int[] {
@@ -788,7 +788,7 @@ namespace ElraRo
             0,
             0,
             65536});
-			this.WeaponSkillMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.WeaponSkillMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.WeaponSkillMult.DecimalPlaces = 1;
 			resources.ApplyResources(this.WeaponSkillMult, "WeaponSkillMult");
 			this.WeaponSkillMult.ForeColor = System.Drawing.Color.LightGray;
@@ -803,7 +803,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.SkillProgMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkillProgMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkillProgMult.DecimalPlaces = 1;
 			resources.ApplyResources(this.SkillProgMult, "SkillProgMult");
 			this.SkillProgMult.ForeColor = System.Drawing.Color.LightGray;
@@ -872,7 +872,7 @@ namespace ElraRo
 			this.RaidEvents.ForeColor = System.Drawing.Color.White;
 			this.RaidEvents.Name = "RaidEvents";
 			this.RaidEvents.TabStop = false;
-			this.KillaFactoryChance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.KillaFactoryChance.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.KillaFactoryChance.ForeColor = System.Drawing.Color.LightGray;
 			this.KillaFactoryChance.Increment = new decimal(new int[] {
             1,
@@ -886,7 +886,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.GoonsFactoryChance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.GoonsFactoryChance.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.GoonsFactoryChance.ForeColor = System.Drawing.Color.LightGray;
 			this.GoonsFactoryChance.Increment = new decimal(new int[] {
             1,
@@ -910,7 +910,7 @@ namespace ElraRo
 			this.BossesOnCustoms.UseVisualStyleBackColor = true;
 			resources.ApplyResources(this.label176, "label176");
 			this.label176.Name = "label176";
-			this.HoundsWoods.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.HoundsWoods.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.HoundsWoods.ForeColor = System.Drawing.Color.LightGray;
 			this.HoundsWoods.Increment = new decimal(new int[] {
             1,
@@ -924,7 +924,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.HoundsCustoms.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.HoundsCustoms.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.HoundsCustoms.ForeColor = System.Drawing.Color.LightGray;
 			this.HoundsCustoms.Increment = new decimal(new int[] {
             1,
@@ -950,7 +950,7 @@ namespace ElraRo
 			this.CultistsEverywhere.Name = "CultistsEverywhere";
 			this.CultistsEverywhere.UseVisualStyleBackColor = true;
 			this.CultistsEverywhere.CheckedChanged += new System.EventHandler(this.CultistsEverywhere_CheckedChanged);
-			this.HoundsShoreline.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.HoundsShoreline.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.HoundsShoreline.ForeColor = System.Drawing.Color.LightGray;
 			this.HoundsShoreline.Increment = new decimal(new int[] {
             1,
@@ -1030,7 +1030,7 @@ namespace ElraRo
 			this.label179.Name = "label179";
 			resources.ApplyResources(this.SaveGearStatus_label, "SaveGearStatus_label");
 			this.SaveGearStatus_label.Name = "SaveGearStatus_label";
-			this.TimeBeforeDeployLocal.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.TimeBeforeDeployLocal.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.TimeBeforeDeployLocal.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.TimeBeforeDeployLocal, "TimeBeforeDeployLocal");
 			this.TimeBeforeDeployLocal.Maximum = new decimal(new int[] {
@@ -1044,7 +1044,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.AIAmount.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.AIAmount.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.AIAmount.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			resources.ApplyResources(this.AIAmount, "AIAmount");
 			this.AIAmount.ForeColor = System.Drawing.Color.LightGray;
@@ -1068,7 +1068,7 @@ namespace ElraRo
 			this.SaveLoot.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.SaveLoot.Name = "SaveLoot";
 			this.SaveLoot.UseVisualStyleBackColor = true;
-			this.AIDiffculty.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.AIDiffculty.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.AIDiffculty.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			resources.ApplyResources(this.AIDiffculty, "AIDiffculty");
 			this.AIDiffculty.ForeColor = System.Drawing.Color.LightGray;
@@ -1123,7 +1123,7 @@ namespace ElraRo
 			this.RemoveTradeLimits.ForeColor = System.Drawing.Color.White;
 			this.RemoveTradeLimits.Name = "RemoveTradeLimits";
 			this.RemoveTradeLimits.UseVisualStyleBackColor = true;
-			this.FencePresetMult.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FencePresetMult.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FencePresetMult.DecimalPlaces = 1;
 			this.FencePresetMult.ForeColor = System.Drawing.Color.LightGray;
 			this.FencePresetMult.Increment = new decimal(new int[] {
@@ -1149,7 +1149,7 @@ namespace ElraRo
 			resources.ApplyResources(this.FencePresetMult_Label, "FencePresetMult_Label");
 			this.FencePresetMult_Label.ForeColor = System.Drawing.Color.White;
 			this.FencePresetMult_Label.Name = "FencePresetMult_Label";
-			this.FencePresetCount.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FencePresetCount.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FencePresetCount.ForeColor = System.Drawing.Color.LightGray;
 			resources.ApplyResources(this.FencePresetCount, "FencePresetCount");
 			this.FencePresetCount.Maximum = new decimal(new int[] {
@@ -1183,7 +1183,7 @@ namespace ElraRo
 			this.TraderMarkup.ForeColor = System.Drawing.Color.White;
 			this.TraderMarkup.Name = "TraderMarkup";
 			this.TraderMarkup.TabStop = false;
-			this.RagmanMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.RagmanMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.RagmanMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.RagmanMarkup.Increment = new decimal(new int[] {
             5,
@@ -1197,7 +1197,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.PeacekeeperMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.PeacekeeperMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.PeacekeeperMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.PeacekeeperMarkup.Increment = new decimal(new int[] {
             5,
@@ -1214,7 +1214,7 @@ namespace ElraRo
 			resources.ApplyResources(this.FenceMarkup_Label, "FenceMarkup_Label");
 			this.FenceMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.FenceMarkup_Label.Name = "FenceMarkup_Label";
-			this.FenceMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FenceMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FenceMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.FenceMarkup.Increment = new decimal(new int[] {
             5,
@@ -1231,7 +1231,7 @@ namespace ElraRo
 			resources.ApplyResources(this.PraporMarkup_Label, "PraporMarkup_Label");
 			this.PraporMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.PraporMarkup_Label.Name = "PraporMarkup_Label";
-			this.PraporMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.PraporMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.PraporMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.PraporMarkup.Increment = new decimal(new int[] {
             5,
@@ -1248,7 +1248,7 @@ namespace ElraRo
 			resources.ApplyResources(this.JaegerMarkup_Label, "JaegerMarkup_Label");
 			this.JaegerMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.JaegerMarkup_Label.Name = "JaegerMarkup_Label";
-			this.JaegerMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.JaegerMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.JaegerMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.JaegerMarkup.Increment = new decimal(new int[] {
             5,
@@ -1265,7 +1265,7 @@ namespace ElraRo
 			resources.ApplyResources(this.MechanicMarkup_Label, "MechanicMarkup_Label");
 			this.MechanicMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.MechanicMarkup_Label.Name = "MechanicMarkup_Label";
-			this.MechanicMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.MechanicMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.MechanicMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.MechanicMarkup.Increment = new decimal(new int[] {
             5,
@@ -1282,7 +1282,7 @@ namespace ElraRo
 			resources.ApplyResources(this.SkierMarkup_Label, "SkierMarkup_Label");
 			this.SkierMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.SkierMarkup_Label.Name = "SkierMarkup_Label";
-			this.SkierMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.SkierMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.SkierMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.SkierMarkup.Increment = new decimal(new int[] {
             5,
@@ -1299,7 +1299,7 @@ namespace ElraRo
 			resources.ApplyResources(this.TherapistMarkup_Label, "TherapistMarkup_Label");
 			this.TherapistMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.TherapistMarkup_Label.Name = "TherapistMarkup_Label";
-			this.TherapistMarkup.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.TherapistMarkup.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.TherapistMarkup.ForeColor = System.Drawing.Color.LightGray;
 			this.TherapistMarkup.Increment = new decimal(new int[] {
             5,
@@ -1319,7 +1319,7 @@ namespace ElraRo
 			resources.ApplyResources(this.RagmanMarkup_Label, "RagmanMarkup_Label");
 			this.RagmanMarkup_Label.ForeColor = System.Drawing.Color.White;
 			this.RagmanMarkup_Label.Name = "RagmanMarkup_Label";
-			this.MinDurabSell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.MinDurabSell.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			resources.ApplyResources(this.MinDurabSell, "MinDurabSell");
 			this.MinDurabSell.ForeColor = System.Drawing.Color.LightGray;
 			this.MinDurabSell.Increment = new decimal(new int[] {
@@ -1349,7 +1349,7 @@ namespace ElraRo
 			this.TradersLvl4.ForeColor = System.Drawing.Color.White;
 			this.TradersLvl4.Name = "TradersLvl4";
 			this.TradersLvl4.UseVisualStyleBackColor = true;
-			this.StockTime.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.StockTime.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			resources.ApplyResources(this.StockTime, "StockTime");
 			this.StockTime.ForeColor = System.Drawing.Color.LightGray;
 			this.StockTime.Increment = new decimal(new int[] {
@@ -1398,7 +1398,7 @@ namespace ElraRo
 			this.FIRTrade.ForeColor = System.Drawing.Color.White;
 			this.FIRTrade.Name = "FIRTrade";
 			this.FIRTrade.UseVisualStyleBackColor = true;
-			this.QuestRedeemTime.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.QuestRedeemTime.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			resources.ApplyResources(this.QuestRedeemTime, "QuestRedeemTime");
 			this.QuestRedeemTime.ForeColor = System.Drawing.Color.LightGray;
 			this.QuestRedeemTime.Increment = new decimal(new int[] {
@@ -1417,7 +1417,7 @@ namespace ElraRo
             0,
             0,
             0});
-			this.FenceAmountOnSale.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FenceAmountOnSale.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FenceAmountOnSale.ForeColor = System.Drawing.Color.LightGray;
 			this.FenceAmountOnSale.Increment = new decimal(new int[] {
             25,
@@ -1451,7 +1451,7 @@ namespace ElraRo
 			resources.ApplyResources(this.FuelConsumptionRate_label, "FuelConsumptionRate_label");
 			this.FuelConsumptionRate_label.ForeColor = System.Drawing.Color.White;
 			this.FuelConsumptionRate_label.Name = "FuelConsumptionRate_label";
-			this.FuelConsumptionRate.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(57)))), ((int)(((byte)(63)))));
+			this.FuelConsumptionRate.BackColor = System.Drawing.Color.FromArgb(54, 57, 63);
 			this.FuelConsumptionRate.DecimalPlaces = 15;
 			resources.ApplyResources(this.FuelConsumptionRate, "FuelConsumptionRate");
 			this.FuelConsumptionRate.ForeColor = System.Drawing.Color.LightGray;
@@ -1475,13 +1475,13 @@ namespace ElraRo
 			this.Hideout_Label.ForeColor = System.Drawing.Color.White;
 			this.Hideout_Label.Name = "Hideout_Label";
 			resources.ApplyResources(this.Apply_Button, "Apply_Button");
-			this.Apply_Button.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(47)))), ((int)(((byte)(49)))), ((int)(((byte)(54)))));
+			this.Apply_Button.BackColor = System.Drawing.Color.FromArgb(47, 49, 54);
 			this.Apply_Button.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.Apply_Button.ForeColor = System.Drawing.Color.White;
 			this.Apply_Button.Name = "Apply_Button";
 			this.Apply_Button.UseVisualStyleBackColor = false;
 			this.Apply_Button.Click += new System.EventHandler(this.Apply_Button_Click);
-			this.TopMenu.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.TopMenu.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			resources.ApplyResources(this.TopMenu, "TopMenu");
 			this.TopMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.SettingsStripMenuItem1,
@@ -1491,7 +1491,7 @@ namespace ElraRo
             this.languageToolStripMenuItem});
 			this.TopMenu.Name = "TopMenu";
 			this.TopMenu.ShowItemToolTips = true;
-			this.SettingsStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.SettingsStripMenuItem1.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			this.SettingsStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.loadLastUsedPresetOnLaunchToolStripMenuItem,
             this.testToolStripMenuItem,
@@ -1501,28 +1501,28 @@ namespace ElraRo
 			resources.ApplyResources(this.SettingsStripMenuItem1, "SettingsStripMenuItem1");
 			this.SettingsStripMenuItem1.ForeColor = System.Drawing.Color.White;
 			this.SettingsStripMenuItem1.Name = "SettingsStripMenuItem1";
-			this.loadLastUsedPresetOnLaunchToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.loadLastUsedPresetOnLaunchToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			this.loadLastUsedPresetOnLaunchToolStripMenuItem.CheckOnClick = true;
 			this.loadLastUsedPresetOnLaunchToolStripMenuItem.ForeColor = System.Drawing.Color.White;
 			this.loadLastUsedPresetOnLaunchToolStripMenuItem.Name = "loadLastUsedPresetOnLaunchToolStripMenuItem";
 			resources.ApplyResources(this.loadLastUsedPresetOnLaunchToolStripMenuItem, "loadLastUsedPresetOnLaunchToolStripMenuItem");
 			this.loadLastUsedPresetOnLaunchToolStripMenuItem.CheckedChanged += new System.EventHandler(this.loadLastUsedPresetOnLaunchToolStripMenuItem_CheckedChanged);
-			this.testToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.testToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			this.testToolStripMenuItem.ForeColor = System.Drawing.Color.White;
 			this.testToolStripMenuItem.Name = "testToolStripMenuItem";
 			resources.ApplyResources(this.testToolStripMenuItem, "testToolStripMenuItem");
 			this.testToolStripMenuItem.Click += new System.EventHandler(this.runTheServerAndLauncherToolStripMenuItem_Click);
-			this.closeServerAndLauncherToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.closeServerAndLauncherToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			this.closeServerAndLauncherToolStripMenuItem.ForeColor = System.Drawing.Color.White;
 			this.closeServerAndLauncherToolStripMenuItem.Name = "closeServerAndLauncherToolStripMenuItem";
 			resources.ApplyResources(this.closeServerAndLauncherToolStripMenuItem, "closeServerAndLauncherToolStripMenuItem");
 			this.closeServerAndLauncherToolStripMenuItem.Click += new System.EventHandler(this.closeServerAndLauncherToolStripMenuItem_Click);
-			this.openPresetFolderToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.openPresetFolderToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			this.openPresetFolderToolStripMenuItem.ForeColor = System.Drawing.Color.White;
 			this.openPresetFolderToolStripMenuItem.Name = "openPresetFolderToolStripMenuItem";
 			resources.ApplyResources(this.openPresetFolderToolStripMenuItem, "openPresetFolderToolStripMenuItem");
 			this.openPresetFolderToolStripMenuItem.Click += new System.EventHandler(this.openPresetFolderToolStripMenuItem_Click);
-			this.RemoveLimits.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(32)))), ((int)(((byte)(34)))), ((int)(((byte)(37)))));
+			this.RemoveLimits.BackColor = System.Drawing.Color.FromArgb(32, 34, 37);
 			this.RemoveLimits.CheckOnClick = true;
 			this.RemoveLimits.ForeColor = System.Drawing.Color.IndianRed;
 			this.RemoveLimits.Name = "RemoveLimits";
