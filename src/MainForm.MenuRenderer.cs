@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
-using System.CodeDom.Compiler;
 using System.Drawing;
 
 namespace ElraRo

@@ -1,11 +1,3 @@
-using System;
-using System.CodeDom.Compiler;
-using System.Windows.Forms;
-using System.Drawing;
-using System.Drawing.Text;
-using System.ComponentModel;
-using System.Resources;
-
 namespace ElraRo
 {
     public partial class MainForm

@@ -1,8 +1,3 @@
-using ElraRo.Properties;
-using System;
-using System.Windows.Forms;
-using ElraRo;
-
 namespace ElraRo
 {
 	public partial class MainForm : System.Windows.Forms.Form
