@@ -366,7 +366,7 @@ namespace ElraRo
 			this.EnableHealth.ForeColor = System.Drawing.Color.IndianRed;
 			this.EnableHealth.Name = "EnableHealth";
 			this.EnableHealth.UseVisualStyleBackColor = true;
-			this.EnableHealth.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.EnableHealth.CheckedChanged += new System.EventHandler(this.EnableHealth_CheckedChanged);
 			resources.ApplyResources(this.Health, "Health");
 			this.Health.Controls.Add(this.LeftArm);
 			this.Health.Controls.Add(this.RightArm);

@@ -157,7 +157,7 @@ namespace ElraRo
             this.HostileBosses.ForeColor = Color.White;
             this.HostileBosses.Name = "HostileBosses";
             this.HostileBosses.UseVisualStyleBackColor = true;
-            this.HostileBosses.CheckedChanged += new System.EventHandler(this.FriendlyBossSwitchers);
+            this.HostileBosses.CheckedChanged += new System.EventHandler(this.HostilityBossSwitchers);
 //
 //FriendlyBosses
 //
@@ -165,7 +165,7 @@ namespace ElraRo
             this.FriendlyBosses.ForeColor = Color.White;
             this.FriendlyBosses.Name = "FriendlyBosses";
             this.FriendlyBosses.UseVisualStyleBackColor = true;
-            this.FriendlyBosses.CheckedChanged += new System.EventHandler(this.HostilityBossSwitchers);
+            this.FriendlyBosses.CheckedChanged += new System.EventHandler(this.FriendlyBossSwitchers);
 //
 //CarBaseStanding_Label
 //	

@@ -345,7 +345,7 @@ namespace ElraRo
             Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(culture);
             // Remember the user's preset name so the temporary name can be swapped in and then
             // undone.
-            string temp = Presets.Text;
+            string userPreset = Presets.Text;
             Presets.Text = "LanguageSwitch";
             // Saving has to happen before Controls.Clear(), because after that the old controls
             // holding the values are gone.
@@ -370,8 +370,8 @@ namespace ElraRo
             // Removes the temporary preset so it does not stay in the Presets folder next to the
             // user's own presets.
             File.Delete(Directory.GetCurrentDirectory() + @"\Presets\LanguageSwitch.xml");
-            Presets.Text = temp;
-            ToList();
+            Presets.Text = userPreset;
+            ListPresets();
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -460,7 +460,7 @@ namespace ElraRo
             numericUpDown.Value = Math.Max(Math.Min(numericUpDown.Value + (e.Delta > 0 ? numericUpDown.Increment : -numericUpDown.Increment), numericUpDown.Maximum), numericUpDown.Minimum);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void EnableHealth_CheckedChanged(object sender, EventArgs e)
         {
             Health.Enabled = EnableHealth.Checked;
             Head.Enabled = EnableHealth.Checked;
@@ -708,13 +708,13 @@ namespace ElraRo
         /// <summary>
         /// Friendly and hostile bosses exclude each other, in the same pattern as the scav pair.
         /// </summary>
-        private void FriendlyBossSwitchers(object sender, EventArgs e)
+        private void HostilityBossSwitchers(object sender, EventArgs e)
         {
             if (FriendlyBosses.Checked && HostileBosses.Checked)
                 FriendlyBosses.Checked = false;
         }
 
-        private void HostilityBossSwitchers(object sender, EventArgs e)
+        private void FriendlyBossSwitchers(object sender, EventArgs e)
         {
             if (FriendlyBosses.Checked && HostileBosses.Checked)
                 HostileBosses.Checked = false;
@@ -771,27 +771,27 @@ namespace ElraRo
             {
                 Save_Button.Enabled = false;
                 Load_Button.Enabled = false;
-                foreach (var tabcontrols in Controls)
+                foreach (var control in Controls)
                 {
-                    if (tabcontrols is TabControl)
+                    if (control is TabControl)
                     {
-                        foreach (var pages in ((TabControl)tabcontrols).Controls)
+                        foreach (var page in ((TabControl)control).Controls)
                         {
                             // The MainPage tab is skipped, so its numeric fields keep their
                             // designer ranges.
-                            if (pages is TabPage && ((TabPage)pages).Name != "MainPage")
+                            if (page is TabPage && ((TabPage)page).Name != "MainPage")
                             {
-                                foreach (var items in ((TabPage)pages).Controls)
+                                foreach (var item in ((TabPage)page).Controls)
                                 {
-                                    RemoveLimit((Control)items);
+                                    RemoveLimit((Control)item);
                                     // Only one level of nesting is searched: direct children of a
                                     // tab page, plus the children of a Panel or GroupBox on that
                                     // page. NumericUpDowns nested deeper keep their limits.
-                                    if (items is Panel || items is GroupBox)
+                                    if (item is Panel || item is GroupBox)
                                     {
-                                        foreach (var panelitems in ((Control)items).Controls)
+                                        foreach (var panelItem in ((Control)item).Controls)
                                         {
-                                            RemoveLimit((Control)panelitems);
+                                            RemoveLimit((Control)panelItem);
                                         }
                                     }
                                 }
@@ -924,7 +924,7 @@ namespace ElraRo
             toolStripMenuItem2.ToolTipText = TipsBoxes.SPTLink;
             toolStripMenuItem3.ToolTipText = TipsBoxes.SPTWebsite;
             itemsIDFinderToolStripMenuItem.ToolTipText = TipsBoxes.ItemsLink;
-            ToList();
+            ListPresets();
         }
 
         private void PMCRatio_ValueChanged(object sender, EventArgs e)
@@ -1084,7 +1084,7 @@ namespace ElraRo
             }
             Directory.CreateDirectory(PresetFolder());
             preset.Save(PresetPath());
-            ToList();
+            ListPresets();
             Tell(sender, TipsBoxes.PresetSaved);
         }
 
@@ -1156,7 +1156,7 @@ namespace ElraRo
         /// <summary>
         /// Fills the Presets box with the names of the files in Presets, keeping the name typed.
         /// </summary>
-        private void ToList()
+        private void ListPresets()
         {
             string name = Presets.Text;
             Presets.Items.Clear();
