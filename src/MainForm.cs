@@ -167,7 +167,6 @@ namespace ElraRo
 
             InsuranceTime.Enabled = EnableInsurance.Checked;
             InsuranceStorageTime.Enabled = EnableInsurance.Checked;
-            InsuranceMultPrapor.Enabled = EnableInsurance.Checked;
             ReturnChancePrapor.Enabled = EnableInsurance.Checked;
             ReturnChanceTherapist.Enabled = EnableInsurance.Checked;
             InsurancePriceMultLabel.Enabled = EnableInsurance.Checked;
@@ -342,7 +341,7 @@ namespace ElraRo
         /// </summary>
         private void SwitchLangAndReinit(string culture, object sender, EventArgs e)
         {
-            Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(culture);
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
             // Remember the user's preset name so the temporary name can be swapped in and then
             // undone.
             string userPreset = Presets.Text;
@@ -369,7 +368,7 @@ namespace ElraRo
             Load_Button_Click(sender, e);
             // Removes the temporary preset so it does not stay in the Presets folder next to the
             // user's own presets.
-            File.Delete(Directory.GetCurrentDirectory() + @"\Presets\LanguageSwitch.xml");
+            File.Delete(PresetPath());
             Presets.Text = userPreset;
             ListPresets();
         }
@@ -641,9 +640,7 @@ namespace ElraRo
 
         private void modsWebpageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string exe = @"C:/Windows/explorer.exe";
-            string args = @"""https://mods.example/files/file/server-value-modifier/""";
-            Process.Start(exe, args);
+            OpenPage("https://mods.example/files/file/server-value-modifier/");
         }
 
         private void EnableScav_CheckedChanged(object sender, EventArgs e)
@@ -677,16 +674,12 @@ namespace ElraRo
 
         private void label44_Click(object sender, EventArgs e)
         {
-            string exe = @"C:/Windows/explorer.exe";
-            string args = @"""https://escapefromtarkov.fandom.com/wiki/Character_skills#Leveling_speed""";
-            Process.Start(exe, args);
+            OpenPage("https://escapefromtarkov.fandom.com/wiki/Character_skills#Leveling_speed");
         }
 
         private void label51_Click(object sender, EventArgs e)
         {
-            string exe = @"C:/Windows/explorer.exe";
-            string args = @"""https://escapefromtarkov.fandom.com/wiki/Hideout#Bitcoin_Farm""";
-            Process.Start(exe, args);
+            OpenPage("https://escapefromtarkov.fandom.com/wiki/Hideout#Bitcoin_Farm");
         }
 
         /// <summary>
@@ -742,9 +735,7 @@ namespace ElraRo
 
         private void kofiDonationLinkToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string exe = @"C:/Windows/explorer.exe";
-            string args = @"""https://donate.example/modder""";
-            Process.Start(exe, args);
+            OpenPage("https://donate.example/modder");
         }
 
         /// <summary>
@@ -771,27 +762,27 @@ namespace ElraRo
             {
                 Save_Button.Enabled = false;
                 Load_Button.Enabled = false;
-                foreach (var control in Controls)
+                foreach (Control control in Controls)
                 {
                     if (control is TabControl)
                     {
-                        foreach (var page in ((TabControl)control).Controls)
+                        foreach (Control page in control.Controls)
                         {
                             // The MainPage tab is skipped, so its numeric fields keep their
                             // designer ranges.
-                            if (page is TabPage && ((TabPage)page).Name != "MainPage")
+                            if (page is TabPage && page.Name != "MainPage")
                             {
-                                foreach (var item in ((TabPage)page).Controls)
+                                foreach (Control item in page.Controls)
                                 {
-                                    RemoveLimit((Control)item);
+                                    RemoveLimit(item);
                                     // Only one level of nesting is searched: direct children of a
                                     // tab page, plus the children of a Panel or GroupBox on that
                                     // page. NumericUpDowns nested deeper keep their limits.
                                     if (item is Panel || item is GroupBox)
                                     {
-                                        foreach (var panelItem in ((Control)item).Controls)
+                                        foreach (Control panelItem in item.Controls)
                                         {
-                                            RemoveLimit((Control)panelItem);
+                                            RemoveLimit(panelItem);
                                         }
                                     }
                                 }
@@ -969,7 +960,8 @@ namespace ElraRo
         }
 
         /// <summary>
-        /// Opens a web page the way the other links do, through explorer with the quoted URL.
+        /// Opens a web page through explorer, with the URL in quotes; every link of the menus and
+        /// labels goes through here.
         /// </summary>
         private static void OpenPage(string url)
         {
