@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -45,9 +47,9 @@ namespace ElraRo.Tests
         /// <summary>
         /// Runs the action and returns the text of each PopupBox it shows, closing each one.
         /// </summary>
-        protected static System.Collections.Generic.List<string> Popups(Action action)
+        protected static List<string> Popups(Action action)
         {
-            var seen = new System.Collections.Generic.List<string>();
+            var seen = new List<string>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -91,7 +93,7 @@ namespace ElraRo.Tests
         {
             using (var form = new MainForm())
             {
-                var bad = new System.Collections.Generic.List<string>();
+                var bad = new List<string>();
                 Check(form, form.ClientRectangle, bad);
                 form.Show();
                 CheckTabs(form, bad);
@@ -104,7 +106,7 @@ namespace ElraRo.Tests
         /// <summary>
         /// Each tab title lies wholly inside MainControl, and its text fits the tab.
         /// </summary>
-        private static void CheckTabs(Form form, System.Collections.Generic.List<string> bad)
+        private static void CheckTabs(Form form, List<string> bad)
         {
             var tabs = Get<TabControl>(form, "MainControl");
             for (int i = 0; i < tabs.TabCount; i++)
@@ -115,7 +117,7 @@ namespace ElraRo.Tests
             }
         }
 
-        private static void Check(Control parent, System.Drawing.Rectangle room, System.Collections.Generic.List<string> bad)
+        private static void Check(Control parent, Rectangle room, List<string> bad)
         {
             var kids = parent.Controls.Cast<Control>().Where(c => !(c is MenuStrip) && !(parent is TabControl)).ToList();
             foreach (var c in kids)
@@ -126,8 +128,8 @@ namespace ElraRo.Tests
             }
             foreach (Control c in parent.Controls)
             {
-                var inner = c is GroupBox ? new System.Drawing.Rectangle(System.Drawing.Point.Empty, c.Size) : c.DisplayRectangle;
-                if (c is TabPage) inner = new System.Drawing.Rectangle(0, 0, int.MaxValue / 2, int.MaxValue / 2);
+                var inner = c is GroupBox ? new Rectangle(Point.Empty, c.Size) : c.DisplayRectangle;
+                if (c is TabPage) inner = new Rectangle(0, 0, int.MaxValue / 2, int.MaxValue / 2);
                 if (!(c is NumericUpDown)) Check(c, inner, bad);
             }
         }
